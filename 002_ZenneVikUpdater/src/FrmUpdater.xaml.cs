@@ -6,7 +6,6 @@ using System.Windows.Shapes;
 using System.Threading;
 using System.Diagnostics;
 using System.Windows.Threading;
-using FilterFactory.Base;
 namespace ZenneVik.Updater
 {
     /// <summary>
