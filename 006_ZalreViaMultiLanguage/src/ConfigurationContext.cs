@@ -21,9 +21,8 @@ namespace ZalreVia.MultiLanguage
 
         public static string SelectedLanguage {
             get { return ConfigurationContext._selectedLanguage; }
-            // The setter is private, so nothing outside this class can change the selected
-            // language.
-            private set { ConfigurationContext._selectedLanguage = value; }
+            // The setter is internal, so only MultiLanguageProvider changes the selected language.
+            internal set { ConfigurationContext._selectedLanguage = value; }
         }
 
         //contains all the category entries
