@@ -116,6 +116,34 @@ namespace RPBXLib
         void ImageWndLButtonUp();
     }
 
+    [ComEventInterface(typeof(_DRPBXEvents), typeof(_DRPBXEvents_EventProvider))]
+    public interface _DRPBXEvents_Event
+    {
+        event _DRPBXEvents_OnLoginOKEventHandler OnLoginOK;
+        event _DRPBXEvents_OnLoginFailEventHandler OnLoginFail;
+        event _DRPBXEvents_OnGetListFailEventHandler OnGetListFail;
+        event _DRPBXEvents_OnGetCamDateListEventHandler OnGetCamDateList;
+        event _DRPBXEvents_OnGetAudDateListEventHandler OnGetAudDateList;
+        event _DRPBXEvents_OnGetCamEventListEventHandler OnGetCamEventList;
+        event _DRPBXEvents_OnGetAudEventListEventHandler OnGetAudEventList;
+        event _DRPBXEvents_OnFileNotFindEventHandler OnFileNotFind;
+        event _DRPBXEvents_OnFileReadyEventHandler OnFileReady;
+        event _DRPBXEvents_OnStartDownloadFileEventHandler OnStartDownloadFile;
+        event _DRPBXEvents_OnDownloadFailEventHandler OnDownloadFail;
+        event _DRPBXEvents_OnDownloadCompleteEventHandler OnDownloadComplete;
+        event _DRPBXEvents_OnGetPictureEventHandler OnGetPicture;
+        event _DRPBXEvents_OnDisconnectEventHandler OnDisconnect;
+        event _DRPBXEvents_OnCantFindEventListEventHandler OnCantFindEventList;
+        event _DRPBXEvents_OnInvalidVersionEventHandler OnInvalidVersion;
+        event _DRPBXEvents_RPBEventsEventHandler RPBEvents;
+        event _DRPBXEvents_PlayFile2EventEventHandler PlayFile2Event;
+        event _DRPBXEvents_SearchDownloadAVIEventEventHandler SearchDownloadAVIEvent;
+        event _DRPBXEvents_DownloadAVIEventEventHandler DownloadAVIEvent;
+        event _DRPBXEvents_DownAVICompleteEventHandler DownAVIComplete;
+        event _DRPBXEvents_ImageWndLButtonDownEventHandler ImageWndLButtonDown;
+        event _DRPBXEvents_ImageWndLButtonUpEventHandler ImageWndLButtonUp;
+    }
+
     /// <summary>
     /// Each delegate mirrors one event method parameter for parameter so that the generated event
     /// sink can forward the call unchanged; a signature that drifts from its interface method

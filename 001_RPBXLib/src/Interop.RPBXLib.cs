@@ -43,7 +43,7 @@ namespace RPBXLib {
         /// every handler separately. Adding the same handler twice creates two connections, and
         /// both get called.
         /// </summary>
-        public void add_OnLoginOK(_DRPBXEvents_OnLoginOKEventHandler EventSink) {
+        public event _DRPBXEvents_OnLoginOKEventHandler OnLoginOK { add {
             // Every add and remove method locks this provider, so the list, the cookies and the
             // connection point change together.
             lock (this) {
@@ -62,7 +62,7 @@ namespace RPBXLib {
                 helper.m_dwCookie = cookie;
                 // Only this event's field is set on the new helper, so the helper forwards only
                 // OnLoginOK to this handler.
-                helper.m_OnLoginOKDelegate = EventSink;
+                helper.m_OnLoginOKDelegate = value;
                 // The list entry is what remove uses to find the cookie. A helper that is advised
                 // but not listed could never be unhooked.
                 m_aEventSinkHelpers.Add(helper);
@@ -70,11 +70,11 @@ namespace RPBXLib {
         }
 
         /// <summary>
-        /// Unhooks the first helper whose OnLoginOK handler equals EventSink, so a handler added
+        /// Unhooks the first helper whose OnLoginOK handler equals value, so a handler added
         /// twice needs two removals. A handler that was never added, or a null or empty list,
         /// leaves everything unchanged.
         /// </summary>
-        public void remove_OnLoginOK(_DRPBXEvents_OnLoginOKEventHandler EventSink) {
+        remove {
             lock (this) {
                 // The list is null before any add and after a full release, and then there is
                 // nothing to remove.
@@ -95,7 +95,7 @@ namespace RPBXLib {
                             // matches. Helpers made for other events never have this field set by
                             // this class, so they are skipped.
                             if (((helper.m_OnLoginOKDelegate != null)
-                                        && (helper.m_OnLoginOKDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnLoginOKDelegate.Equals(value) == true))) {
                                 // The helper is removed from the list before Unadvise. It is
                                 // therefore out of the list even if Unadvise throws.
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -126,13 +126,13 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnLoginFailDelegate; one
         /// helper and one connection per handler.
         /// </summary>
-        public void add_OnLoginFail(_DRPBXEvents_OnLoginFailEventHandler EventSink) {
+        public event _DRPBXEvents_OnLoginFailEventHandler OnLoginFail { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -141,7 +141,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnLoginFailDelegate = EventSink;
+                helper.m_OnLoginFailDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -150,7 +150,7 @@ namespace RPBXLib {
         /// Same search and release rules as remove_OnLoginOK, matching on m_OnLoginFailDelegate.
         /// The connection point is released only when no helper of any event remains.
         /// </summary>
-        public void remove_OnLoginFail(_DRPBXEvents_OnLoginFailEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -161,7 +161,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLoginFailDelegate != null)
-                                        && (helper.m_OnLoginFailDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnLoginFailDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -178,12 +178,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetListFailDelegate.
         /// </summary>
-        public void add_OnGetListFail(_DRPBXEvents_OnGetListFailEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetListFailEventHandler OnGetListFail { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -192,7 +192,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetListFailDelegate = EventSink;
+                helper.m_OnGetListFailDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -201,7 +201,7 @@ namespace RPBXLib {
         /// Same rules as remove_OnLoginOK, matching on m_OnGetListFailDelegate. Only the first
         /// match is removed per call.
         /// </summary>
-        public void remove_OnGetListFail(_DRPBXEvents_OnGetListFailEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -212,7 +212,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetListFailDelegate != null)
-                                        && (helper.m_OnGetListFailDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetListFailDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -229,12 +229,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetCamDateListDelegate.
         /// </summary>
-        public void add_OnGetCamDateList(_DRPBXEvents_OnGetCamDateListEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetCamDateListEventHandler OnGetCamDateList { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -243,7 +243,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetCamDateListDelegate = EventSink;
+                helper.m_OnGetCamDateListDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -251,7 +251,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnGetCamDateListDelegate.
         /// </summary>
-        public void remove_OnGetCamDateList(_DRPBXEvents_OnGetCamDateListEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -262,7 +262,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetCamDateListDelegate != null)
-                                        && (helper.m_OnGetCamDateListDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetCamDateListDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -279,12 +279,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetAudDateListDelegate.
         /// </summary>
-        public void add_OnGetAudDateList(_DRPBXEvents_OnGetAudDateListEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetAudDateListEventHandler OnGetAudDateList { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -293,7 +293,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetAudDateListDelegate = EventSink;
+                helper.m_OnGetAudDateListDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -301,7 +301,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnGetAudDateListDelegate.
         /// </summary>
-        public void remove_OnGetAudDateList(_DRPBXEvents_OnGetAudDateListEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -312,7 +312,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetAudDateListDelegate != null)
-                                        && (helper.m_OnGetAudDateListDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetAudDateListDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -329,12 +329,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetCamEventListDelegate.
         /// </summary>
-        public void add_OnGetCamEventList(_DRPBXEvents_OnGetCamEventListEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetCamEventListEventHandler OnGetCamEventList { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -343,7 +343,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetCamEventListDelegate = EventSink;
+                helper.m_OnGetCamEventListDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -351,7 +351,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnGetCamEventListDelegate.
         /// </summary>
-        public void remove_OnGetCamEventList(_DRPBXEvents_OnGetCamEventListEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -362,7 +362,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetCamEventListDelegate != null)
-                                        && (helper.m_OnGetCamEventListDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetCamEventListDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -379,12 +379,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetAudEventListDelegate.
         /// </summary>
-        public void add_OnGetAudEventList(_DRPBXEvents_OnGetAudEventListEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetAudEventListEventHandler OnGetAudEventList { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -393,7 +393,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetAudEventListDelegate = EventSink;
+                helper.m_OnGetAudEventListDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -401,7 +401,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnGetAudEventListDelegate.
         /// </summary>
-        public void remove_OnGetAudEventList(_DRPBXEvents_OnGetAudEventListEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -412,7 +412,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetAudEventListDelegate != null)
-                                        && (helper.m_OnGetAudEventListDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetAudEventListDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -429,12 +429,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnFileNotFindDelegate.
         /// </summary>
-        public void add_OnFileNotFind(_DRPBXEvents_OnFileNotFindEventHandler EventSink) {
+        public event _DRPBXEvents_OnFileNotFindEventHandler OnFileNotFind { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -443,7 +443,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnFileNotFindDelegate = EventSink;
+                helper.m_OnFileNotFindDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -451,7 +451,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnFileNotFindDelegate.
         /// </summary>
-        public void remove_OnFileNotFind(_DRPBXEvents_OnFileNotFindEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -462,7 +462,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnFileNotFindDelegate != null)
-                                        && (helper.m_OnFileNotFindDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnFileNotFindDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -479,12 +479,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnFileReadyDelegate.
         /// </summary>
-        public void add_OnFileReady(_DRPBXEvents_OnFileReadyEventHandler EventSink) {
+        public event _DRPBXEvents_OnFileReadyEventHandler OnFileReady { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -493,7 +493,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnFileReadyDelegate = EventSink;
+                helper.m_OnFileReadyDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -501,7 +501,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnFileReadyDelegate.
         /// </summary>
-        public void remove_OnFileReady(_DRPBXEvents_OnFileReadyEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -512,7 +512,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnFileReadyDelegate != null)
-                                        && (helper.m_OnFileReadyDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnFileReadyDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -529,12 +529,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnStartDownloadFileDelegate.
         /// </summary>
-        public void add_OnStartDownloadFile(_DRPBXEvents_OnStartDownloadFileEventHandler EventSink) {
+        public event _DRPBXEvents_OnStartDownloadFileEventHandler OnStartDownloadFile { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -543,7 +543,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnStartDownloadFileDelegate = EventSink;
+                helper.m_OnStartDownloadFileDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -551,7 +551,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnStartDownloadFileDelegate.
         /// </summary>
-        public void remove_OnStartDownloadFile(_DRPBXEvents_OnStartDownloadFileEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -562,7 +562,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnStartDownloadFileDelegate != null)
-                                        && (helper.m_OnStartDownloadFileDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnStartDownloadFileDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -579,12 +579,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnDownloadFailDelegate.
         /// </summary>
-        public void add_OnDownloadFail(_DRPBXEvents_OnDownloadFailEventHandler EventSink) {
+        public event _DRPBXEvents_OnDownloadFailEventHandler OnDownloadFail { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -593,7 +593,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnDownloadFailDelegate = EventSink;
+                helper.m_OnDownloadFailDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -601,7 +601,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnDownloadFailDelegate.
         /// </summary>
-        public void remove_OnDownloadFail(_DRPBXEvents_OnDownloadFailEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -612,7 +612,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnDownloadFailDelegate != null)
-                                        && (helper.m_OnDownloadFailDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnDownloadFailDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -629,12 +629,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnDownloadCompleteDelegate.
         /// </summary>
-        public void add_OnDownloadComplete(_DRPBXEvents_OnDownloadCompleteEventHandler EventSink) {
+        public event _DRPBXEvents_OnDownloadCompleteEventHandler OnDownloadComplete { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -643,7 +643,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnDownloadCompleteDelegate = EventSink;
+                helper.m_OnDownloadCompleteDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -651,7 +651,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnDownloadCompleteDelegate.
         /// </summary>
-        public void remove_OnDownloadComplete(_DRPBXEvents_OnDownloadCompleteEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -662,7 +662,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnDownloadCompleteDelegate != null)
-                                        && (helper.m_OnDownloadCompleteDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnDownloadCompleteDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -679,12 +679,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnGetPictureDelegate.
         /// </summary>
-        public void add_OnGetPicture(_DRPBXEvents_OnGetPictureEventHandler EventSink) {
+        public event _DRPBXEvents_OnGetPictureEventHandler OnGetPicture { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -693,7 +693,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnGetPictureDelegate = EventSink;
+                helper.m_OnGetPictureDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -701,7 +701,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnGetPictureDelegate.
         /// </summary>
-        public void remove_OnGetPicture(_DRPBXEvents_OnGetPictureEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -712,7 +712,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGetPictureDelegate != null)
-                                        && (helper.m_OnGetPictureDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnGetPictureDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -729,12 +729,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnDisconnectDelegate.
         /// </summary>
-        public void add_OnDisconnect(_DRPBXEvents_OnDisconnectEventHandler EventSink) {
+        public event _DRPBXEvents_OnDisconnectEventHandler OnDisconnect { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -743,7 +743,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnDisconnectDelegate = EventSink;
+                helper.m_OnDisconnectDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -751,7 +751,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnDisconnectDelegate.
         /// </summary>
-        public void remove_OnDisconnect(_DRPBXEvents_OnDisconnectEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -762,7 +762,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnDisconnectDelegate != null)
-                                        && (helper.m_OnDisconnectDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnDisconnectDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -779,12 +779,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnCantFindEventListDelegate.
         /// </summary>
-        public void add_OnCantFindEventList(_DRPBXEvents_OnCantFindEventListEventHandler EventSink) {
+        public event _DRPBXEvents_OnCantFindEventListEventHandler OnCantFindEventList { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -793,7 +793,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnCantFindEventListDelegate = EventSink;
+                helper.m_OnCantFindEventListDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -801,7 +801,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnCantFindEventListDelegate.
         /// </summary>
-        public void remove_OnCantFindEventList(_DRPBXEvents_OnCantFindEventListEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -812,7 +812,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnCantFindEventListDelegate != null)
-                                        && (helper.m_OnCantFindEventListDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnCantFindEventListDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -829,12 +829,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_OnInvalidVersionDelegate.
         /// </summary>
-        public void add_OnInvalidVersion(_DRPBXEvents_OnInvalidVersionEventHandler EventSink) {
+        public event _DRPBXEvents_OnInvalidVersionEventHandler OnInvalidVersion { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -843,7 +843,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_OnInvalidVersionDelegate = EventSink;
+                helper.m_OnInvalidVersionDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -851,7 +851,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_OnInvalidVersionDelegate.
         /// </summary>
-        public void remove_OnInvalidVersion(_DRPBXEvents_OnInvalidVersionEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -862,7 +862,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnInvalidVersionDelegate != null)
-                                        && (helper.m_OnInvalidVersionDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_OnInvalidVersionDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -879,12 +879,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_RPBEventsDelegate.
         /// </summary>
-        public void add_RPBEvents(_DRPBXEvents_RPBEventsEventHandler EventSink) {
+        public event _DRPBXEvents_RPBEventsEventHandler RPBEvents { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -893,7 +893,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_RPBEventsDelegate = EventSink;
+                helper.m_RPBEventsDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -901,7 +901,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_RPBEventsDelegate.
         /// </summary>
-        public void remove_RPBEvents(_DRPBXEvents_RPBEventsEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -912,7 +912,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_RPBEventsDelegate != null)
-                                        && (helper.m_RPBEventsDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_RPBEventsDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -929,12 +929,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_PlayFile2EventDelegate.
         /// </summary>
-        public void add_PlayFile2Event(_DRPBXEvents_PlayFile2EventEventHandler EventSink) {
+        public event _DRPBXEvents_PlayFile2EventEventHandler PlayFile2Event { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -943,7 +943,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_PlayFile2EventDelegate = EventSink;
+                helper.m_PlayFile2EventDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -951,7 +951,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_PlayFile2EventDelegate.
         /// </summary>
-        public void remove_PlayFile2Event(_DRPBXEvents_PlayFile2EventEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -962,7 +962,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_PlayFile2EventDelegate != null)
-                                        && (helper.m_PlayFile2EventDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_PlayFile2EventDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -979,13 +979,13 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in
         /// m_SearchDownloadAVIEventDelegate.
         /// </summary>
-        public void add_SearchDownloadAVIEvent(_DRPBXEvents_SearchDownloadAVIEventEventHandler EventSink) {
+        public event _DRPBXEvents_SearchDownloadAVIEventEventHandler SearchDownloadAVIEvent { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -994,7 +994,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_SearchDownloadAVIEventDelegate = EventSink;
+                helper.m_SearchDownloadAVIEventDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1002,7 +1002,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_SearchDownloadAVIEventDelegate.
         /// </summary>
-        public void remove_SearchDownloadAVIEvent(_DRPBXEvents_SearchDownloadAVIEventEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -1013,7 +1013,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_SearchDownloadAVIEventDelegate != null)
-                                        && (helper.m_SearchDownloadAVIEventDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_SearchDownloadAVIEventDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -1030,12 +1030,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_DownloadAVIEventDelegate.
         /// </summary>
-        public void add_DownloadAVIEvent(_DRPBXEvents_DownloadAVIEventEventHandler EventSink) {
+        public event _DRPBXEvents_DownloadAVIEventEventHandler DownloadAVIEvent { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -1044,7 +1044,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DownloadAVIEventDelegate = EventSink;
+                helper.m_DownloadAVIEventDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1052,7 +1052,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_DownloadAVIEventDelegate.
         /// </summary>
-        public void remove_DownloadAVIEvent(_DRPBXEvents_DownloadAVIEventEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -1063,7 +1063,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_DownloadAVIEventDelegate != null)
-                                        && (helper.m_DownloadAVIEventDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_DownloadAVIEventDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -1080,12 +1080,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_DownAVICompleteDelegate.
         /// </summary>
-        public void add_DownAVIComplete(_DRPBXEvents_DownAVICompleteEventHandler EventSink) {
+        public event _DRPBXEvents_DownAVICompleteEventHandler DownAVIComplete { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -1094,7 +1094,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_DownAVICompleteDelegate = EventSink;
+                helper.m_DownAVICompleteDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1102,7 +1102,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_DownAVICompleteDelegate.
         /// </summary>
-        public void remove_DownAVIComplete(_DRPBXEvents_DownAVICompleteEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -1113,7 +1113,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_DownAVICompleteDelegate != null)
-                                        && (helper.m_DownAVICompleteDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_DownAVICompleteDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -1130,12 +1130,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_ImageWndLButtonDownDelegate.
         /// </summary>
-        public void add_ImageWndLButtonDown(_DRPBXEvents_ImageWndLButtonDownEventHandler EventSink) {
+        public event _DRPBXEvents_ImageWndLButtonDownEventHandler ImageWndLButtonDown { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -1144,7 +1144,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ImageWndLButtonDownDelegate = EventSink;
+                helper.m_ImageWndLButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1152,7 +1152,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_ImageWndLButtonDownDelegate.
         /// </summary>
-        public void remove_ImageWndLButtonDown(_DRPBXEvents_ImageWndLButtonDownEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -1163,7 +1163,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_ImageWndLButtonDownDelegate != null)
-                                        && (helper.m_ImageWndLButtonDownDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_ImageWndLButtonDownDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -1180,12 +1180,12 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Same steps as add_OnLoginOK, with the handler stored in m_ImageWndLButtonUpDelegate.
         /// </summary>
-        public void add_ImageWndLButtonUp(_DRPBXEvents_ImageWndLButtonUpEventHandler EventSink) {
+        public event _DRPBXEvents_ImageWndLButtonUpEventHandler ImageWndLButtonUp { add {
             lock (this) {
                 if ((m_ConnectionPoint == null)) {
                     Init();
@@ -1194,7 +1194,7 @@ namespace RPBXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ImageWndLButtonUpDelegate = EventSink;
+                helper.m_ImageWndLButtonUpDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -1202,7 +1202,7 @@ namespace RPBXLib {
         /// <summary>
         /// Same rules as remove_OnLoginOK, matching on m_ImageWndLButtonUpDelegate.
         /// </summary>
-        public void remove_ImageWndLButtonUp(_DRPBXEvents_ImageWndLButtonUpEventHandler EventSink) {
+        remove {
             lock (this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int helperSize;
@@ -1213,7 +1213,7 @@ namespace RPBXLib {
                         do {
                             _DRPBXEvents_SinkHelper helper = ((_DRPBXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_ImageWndLButtonUpDelegate != null)
-                                        && (helper.m_ImageWndLButtonUpDelegate.Equals(EventSink) == true))) {
+                                        && (helper.m_ImageWndLButtonUpDelegate.Equals(value) == true))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((helperSize > 1)) {
@@ -1230,7 +1230,7 @@ namespace RPBXLib {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// No connection is opened here; that waits for the first add. The cast fails at
@@ -1241,12 +1241,40 @@ namespace RPBXLib {
         }
 
         /// <summary>
-        /// Runs the cleanup in Finalize directly, then tells the garbage collector not to run it
+        /// Runs the cleanup the finalizer uses, then tells the garbage collector not to run it
         /// again for this instance.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// A finalizer must not throw, so a failure of the COM calls is swallowed here.
+        /// </summary>
+        ~_DRPBXEvents_EventProvider() {
+            try {
+                Cleanup();
+            }
+            catch (System.Exception) {
+            }
+        }
+
+        /// <summary>
+        /// Unadvises every sink cookie still listed and releases the connection point, as after
+        /// the last removal; the container is kept.
+        /// </summary>
+        private void Cleanup() {
+            lock (this) {
+                if ((m_ConnectionPoint != null)) {
+                    foreach (_DRPBXEvents_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }

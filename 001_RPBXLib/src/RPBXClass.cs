@@ -17,6 +17,53 @@ namespace RPBXLib
 	[ComImport]
 	public class RPBXClass : _DRPBX, RPBX, _DRPBXEvents_Event
 	{
+		[DispId(1)]
+		public virtual extern string IpAddress { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(2)]
+		public virtual extern int DataPort { get; set; }
+		[DispId(3)]
+		public virtual extern int CommandPort { get; set; }
+		[DispId(4)]
+		public virtual extern string UserName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(5)]
+		public virtual extern string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(6)]
+		public virtual extern bool DisablePWD { get; set; }
+		[DispId(7)]
+		public virtual extern short PannelMode { get; set; }
+		[DispId(8)]
+		public virtual extern bool FixVideoScreen { get; set; }
+		[DispId(9)]
+		public virtual extern int FixScreenWidth { get; set; }
+		[DispId(10)]
+		public virtual extern int FixScreenHeight { get; set; }
+		[DispId(11)]
+		public virtual extern int IdleTimeOut { get; set; }
+		[DispId(12)]
+		public virtual extern int AudioPort { get; set; }
+		public virtual extern event _DRPBXEvents_OnLoginOKEventHandler OnLoginOK;
+		public virtual extern event _DRPBXEvents_OnLoginFailEventHandler OnLoginFail;
+		public virtual extern event _DRPBXEvents_OnGetListFailEventHandler OnGetListFail;
+		public virtual extern event _DRPBXEvents_OnGetCamDateListEventHandler OnGetCamDateList;
+		public virtual extern event _DRPBXEvents_OnGetAudDateListEventHandler OnGetAudDateList;
+		public virtual extern event _DRPBXEvents_OnGetCamEventListEventHandler OnGetCamEventList;
+		public virtual extern event _DRPBXEvents_OnGetAudEventListEventHandler OnGetAudEventList;
+		public virtual extern event _DRPBXEvents_OnFileNotFindEventHandler OnFileNotFind;
+		public virtual extern event _DRPBXEvents_OnFileReadyEventHandler OnFileReady;
+		public virtual extern event _DRPBXEvents_OnStartDownloadFileEventHandler OnStartDownloadFile;
+		public virtual extern event _DRPBXEvents_OnDownloadFailEventHandler OnDownloadFail;
+		public virtual extern event _DRPBXEvents_OnDownloadCompleteEventHandler OnDownloadComplete;
+		public virtual extern event _DRPBXEvents_OnGetPictureEventHandler OnGetPicture;
+		public virtual extern event _DRPBXEvents_OnDisconnectEventHandler OnDisconnect;
+		public virtual extern event _DRPBXEvents_OnCantFindEventListEventHandler OnCantFindEventList;
+		public virtual extern event _DRPBXEvents_OnInvalidVersionEventHandler OnInvalidVersion;
+		public virtual extern event _DRPBXEvents_RPBEventsEventHandler RPBEvents;
+		public virtual extern event _DRPBXEvents_PlayFile2EventEventHandler PlayFile2Event;
+		public virtual extern event _DRPBXEvents_SearchDownloadAVIEventEventHandler SearchDownloadAVIEvent;
+		public virtual extern event _DRPBXEvents_DownloadAVIEventEventHandler DownloadAVIEvent;
+		public virtual extern event _DRPBXEvents_DownAVICompleteEventHandler DownAVIComplete;
+		public virtual extern event _DRPBXEvents_ImageWndLButtonDownEventHandler ImageWndLButtonDown;
+		public virtual extern event _DRPBXEvents_ImageWndLButtonUpEventHandler ImageWndLButtonUp;
 		/// <summary>
 		/// Every extern member here is implemented by the runtime and forwards to the COM object.
 		/// The DispId values must stay identical to those on _DRPBX, because calls through the

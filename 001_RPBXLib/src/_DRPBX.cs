@@ -17,6 +17,33 @@ namespace RPBXLib
 	public interface _DRPBX
 	{
 		/// <summary>
+		/// The control's properties; their DispIds are the ones on the matching AxRPBX properties.
+		/// </summary>
+		[DispId(1)]
+		string IpAddress { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(2)]
+		int DataPort { get; set; }
+		[DispId(3)]
+		int CommandPort { get; set; }
+		[DispId(4)]
+		string UserName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(5)]
+		string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(6)]
+		bool DisablePWD { get; set; }
+		[DispId(7)]
+		short PannelMode { get; set; }
+		[DispId(8)]
+		bool FixVideoScreen { get; set; }
+		[DispId(9)]
+		int FixScreenWidth { get; set; }
+		[DispId(10)]
+		int FixScreenHeight { get; set; }
+		[DispId(11)]
+		int IdleTimeOut { get; set; }
+		[DispId(12)]
+		int AudioPort { get; set; }
+		/// <summary>
 		/// PreserveSig means the declared return value is passed back to the caller exactly as the
 		/// control produces it, with no translation into an exception.
 		/// </summary>
@@ -179,5 +206,12 @@ namespace RPBXLib
 			[In] DateTime EndTime, 
 			[In, MarshalAs(UnmanagedType.BStr)] string FolderPath, 
 			[In] int Reserve1);
+	}
+
+	[ComImport]
+	[Guid("CCB8A712-4C52-4E18-A5E0-6626E1A05E72")]
+	[CoClass(typeof(RPBXClass))]
+	public interface RPBX : _DRPBX, _DRPBXEvents_Event
+	{
 	}
 }
