@@ -522,5 +522,29 @@ namespace LIVEXLib
         int SVRCameraPopup(short Index, short iCam, int iEnable, short iReserve);
         [DispId(0x107), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int ResetZigbeeHDDData(short Index, short iCam, int iDelete, short iReserve);
+        /// <summary>
+        /// Properties the host sets before Connect. No file holds their DispIds, so they carry
+        /// none, and the runtime binds each one by name through IDispatch::GetIDsOfNames.
+        /// </summary>
+        string IpAddress { get; set; }
+        string UserName { get; set; }
+        string Password { get; set; }
+        int DataPort { get; set; }
+        int CommandPort { get; set; }
+        int AudioDataPort { get; set; }
+        int FixHeight { get; set; }
+        int FixWidth { get; set; }
+        bool DisablePWD { get; set; }
+        bool FixSize { get; set; }
+        short DefaultCam { get; set; }
+    }
+
+    /// <summary>
+    /// The coclass interface: _DLiveX plus the control's events. It shares the Guid of _DLiveX,
+    /// and CoClass makes new LiveX() create a LiveXClass.
+    /// </summary>
+    [Guid("ca3d12a7-712c-41b8-b767-1b4e67895d10"), ComImport, CoClass(typeof(LiveXClass))]
+    public interface LiveX : _DLiveX, _DLiveXEvents_Event
+    {
     }
 }

@@ -321,9 +321,351 @@ namespace LIVEXLib
     
     /// <summary>
     /// Parameterless handler type matching CFDiskFull. ComVisible false keeps the delegate out of
-    /// any exported type library. Only this event has a delegate declared here.
+    /// any exported type library. The other events' delegates below are declared the same way.
     /// </summary>
     [ComVisible(false)]
     public delegate void _DLiveXEvents_CFDiskFullEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnChangeCamErrEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnConnectEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnDisconnectEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnLButtonDownEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnLoginOKEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnPlayEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnPlayErrorEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnStopErrorEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnThreadExitEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnRButtonDownEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnVideoLostEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnCameraNotReadyEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnDBClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OutControlTimeEventHandler(bool State, int time);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnPTZTimeEventHandler(short CamIndex, bool Status, int time);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnSensorAlarmEventHandler(bool Alarm, [MarshalAs(UnmanagedType.BStr)] string PinName, [MarshalAs(UnmanagedType.BStr)] string Date, [MarshalAs(UnmanagedType.BStr)] string time, short Module, short PinNum);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnReleasePTZEventHandler(short CamIndex);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnAudioErrorEventHandler(short Type);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnCntConnectEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnServerCloseEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnLoginFailEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnChangeCamOKEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnMotionEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnGetPictureEventHandler([MarshalAs(UnmanagedType.Interface)] stdole.StdPicture mPict, [MarshalAs(UnmanagedType.BStr)] string mTime, [MarshalAs(UnmanagedType.BStr)] string mDate);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnSvrCamMotionEventHandler(int mCamIndex);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnIOEventEventHandler(short EventID, short ClientIndex, [MarshalAs(UnmanagedType.BStr)] string IP, [MarshalAs(UnmanagedType.BStr)] string IOName, [MarshalAs(UnmanagedType.BStr)] string Date, [MarshalAs(UnmanagedType.BStr)] string time, int ModuleNum, int IONum);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_CountDownEventHandler(int time);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_TooManyUsersEventHandler(int MaxUser);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnGuestTimeOutEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OnInvalidVersionEventHandler(int ClientVersion, int ServerVersion);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_UpdateHTMLTitleEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_DataCallbackEventHandler(int DataType, int pInfo1, int pInfo2, int pInfo3);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_NetworkSettingChangeEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_CompressDataCallbackEventHandler(int DataType, int pInfo1, int pInfo2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_SvrTypeEventHandler(int Type, int Version, int DeviceID, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_SvrNotSupportEventHandler(int Type, int Version, int DeviceID);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OutputPinStatusChangeEventHandler(short Module, short PinIndex, short Value, short Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_InputPinActiveChangeEventHandler(short Module, short Pin, short Value, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OutputPinActiveChangeEventHandler(short Module, short Pin, short Value, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_CamRecordStatusChangeEventHandler(short CamIndex, short Value, int Reserve1, int Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_IOMonitorActiveChangeEventHandler(short Value, int Reserve1, int Reserve2, int Reserve3);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ScheduleActiveChangeEventHandler(short Value, int Reserve1, int Reserve2, int Reserve3);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_CamMotionStatusEventHandler(int iCam, int iStatus, int iReserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82OutPinStatusUpdateEventHandler(int Index, int iModule, int iPin, int iStatus, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82InPinStatusUpdateEventHandler(int Index, int iModule, int iPin, int iStatus, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_V82InPinDisableUpdateEventHandler(int Index, int iModule, int iPin, int iEnable, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_V82OutPinDisableUpdateEventHandler(int Index, int iModule, int iPin, int iEnable, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82CamMonitorEventHandler(int Index, int iCam, int iMonitor, int iType, int iAdjustEnable, int iReserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler(int iWidth, int iHeight, int Reserve1, int Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82ExtraEventEventHandler(int Index, int iCmdID, int iValue, [MarshalAs(UnmanagedType.BStr)] string sMsg, int Reserve1, int Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82ImgDefogStatusEventHandler(int Index, int iCam, int Enable, int Reserve1, int Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82ImgStabilizerStatusEventHandler(int Index, int iCam, int iStatus, int Reserve1, short Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ChangeVideoCodecStatusEventHandler(int iCam, int iCodecID, int Status, short Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ChangeVideoResolutionStatusEventHandler(int iCam, int iWidth, int iHeight, int iStatus, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_GPSDataEventHandler(int iIndex, int iCam, int iType, [MarshalAs(UnmanagedType.BStr)] string DataStr, System.DateTime tm, int ExtraValue, int Reserve1);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_GPSConvertDataEventHandler(int iIndex, int iCam, double longiValue, double latiValue, System.DateTime tm, [MarshalAs(UnmanagedType.BStr)] string longiStr, [MarshalAs(UnmanagedType.BStr)] string latiStr, int speed, int ExtraValue, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_WeigandDataEventHandler(int iIndex, int iCam, int CardNo, int ConvertCardNo, System.DateTime tm, int Type, [MarshalAs(UnmanagedType.Interface)] stdole.StdPicture Pic, int Reserve1, [MarshalAs(UnmanagedType.Struct)] object Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82CurrentImageSizeEventHandler(int iWidth, int iHeight, int iReserve1, int iReserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82SVRCfgChangedEventHandler(int iType, int iReserve1, int iReserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OpenGoogleMapEventHandler(int iIndex, int iCam, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_GPSData2EventHandler(int iIndex, int iCam, float PosX, float PosY, float speed, float Altitude, float Reserve1, [MarshalAs(UnmanagedType.Struct)] object Reserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82IntruderEventHandler(int iIndex, int iCam, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82ObjectLostEventHandler(int iIndex, int iCam, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_v82SuspiciousEventHandler(int iIndex, int iCam, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_GPSDataStoreInDeviceEventHandler(int iIndex, int iCam, int iDataLenth, [MarshalAs(UnmanagedType.BStr)] string DataStr, System.DateTime tm, int ExtraValue, int Reserve1);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ZigbeeInfoEventHandler(int iIndex, int iCam, int iDataLength, [MarshalAs(UnmanagedType.BStr)] string DataStr, System.DateTime tm, int ExtraValue, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ITBoxInfoEventHandler(int iIndex, int iCam, int iDataLength, [MarshalAs(UnmanagedType.BStr)] string DataStr, System.DateTime tm, int Type, int ExtraValue, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_CounterInfoEventHandler(int iStatus, int iIndex, int iCam, int iIn, int iOut, System.DateTime tm, int iReserve1, int iReserve2);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler(int iIndex, int iCam, int iDataLength, [MarshalAs(UnmanagedType.BStr)] string DataStr, System.DateTime EventTm, int ExtraValue, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_RecvRS485DataEventHandler(int Index, int rs485_index, int dataLength, [MarshalAs(UnmanagedType.BStr)] string sData, int Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseLButtonDownEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseLButtonUpEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseRButtonUpEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseRButtonDownEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseDownEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_OCXMouseMoveEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseLButtonDblClkEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseRButtonDblClkEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_WirelessScanFinishEventHandler(int iIndex, short iAPCount, int iReserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_SDCardStatusEventHandler(int Index, int Status, short Reserve);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_WirelessScanInfoEventHandler(int Index, [MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string address, [MarshalAs(UnmanagedType.BStr)] string Mode, [MarshalAs(UnmanagedType.BStr)] string essid, [MarshalAs(UnmanagedType.BStr)] string encry, [MarshalAs(UnmanagedType.BStr)] string channel, [MarshalAs(UnmanagedType.BStr)] string quality);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseEnterEventHandler(int dwFlag, int dwX, int dwY);
+    
+    [ComVisible(false)]
+    public delegate void _DLiveXEvents_MouseLeaveEventHandler(int dwFlag, int dwX, int dwY);
+    
+    /// <summary>
+    /// The events of _DLiveXEvents as .NET events. ComEventInterface tells the runtime to route
+    /// adding and removing a handler on a LiveX object to _DLiveXEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DLiveXEvents), typeof(_DLiveXEvents_EventProvider))]
+    public interface _DLiveXEvents_Event
+    {
+        event _DLiveXEvents_OnChangeCamErrEventHandler OnChangeCamErr;
+        event _DLiveXEvents_OnConnectEventHandler OnConnect;
+        event _DLiveXEvents_OnDisconnectEventHandler OnDisconnect;
+        event _DLiveXEvents_OnLButtonDownEventHandler OnLButtonDown;
+        event _DLiveXEvents_OnLoginOKEventHandler OnLoginOK;
+        event _DLiveXEvents_OnPlayEventHandler OnPlay;
+        event _DLiveXEvents_OnPlayErrorEventHandler OnPlayError;
+        event _DLiveXEvents_OnStopErrorEventHandler OnStopError;
+        event _DLiveXEvents_OnThreadExitEventHandler OnThreadExit;
+        event _DLiveXEvents_OnRButtonDownEventHandler OnRButtonDown;
+        event _DLiveXEvents_OnVideoLostEventHandler OnVideoLost;
+        event _DLiveXEvents_OnCameraNotReadyEventHandler OnCameraNotReady;
+        event _DLiveXEvents_OnDBClickEventHandler OnDBClick;
+        event _DLiveXEvents_OutControlTimeEventHandler OutControlTime;
+        event _DLiveXEvents_OnPTZTimeEventHandler OnPTZTime;
+        event _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarm;
+        event _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZ;
+        event _DLiveXEvents_OnAudioErrorEventHandler OnAudioError;
+        event _DLiveXEvents_OnCntConnectEventHandler OnCntConnect;
+        event _DLiveXEvents_OnServerCloseEventHandler OnServerClose;
+        event _DLiveXEvents_OnLoginFailEventHandler OnLoginFail;
+        event _DLiveXEvents_OnChangeCamOKEventHandler OnChangeCamOK;
+        event _DLiveXEvents_OnMotionEventHandler OnMotion;
+        event _DLiveXEvents_OnGetPictureEventHandler OnGetPicture;
+        event _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotion;
+        event _DLiveXEvents_OnIOEventEventHandler OnIOEvent;
+        event _DLiveXEvents_CountDownEventHandler CountDown;
+        event _DLiveXEvents_TooManyUsersEventHandler TooManyUsers;
+        event _DLiveXEvents_OnGuestTimeOutEventHandler OnGuestTimeOut;
+        event _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersion;
+        event _DLiveXEvents_UpdateHTMLTitleEventHandler UpdateHTMLTitle;
+        event _DLiveXEvents_DataCallbackEventHandler DataCallback;
+        event _DLiveXEvents_NetworkSettingChangeEventHandler NetworkSettingChange;
+        event _DLiveXEvents_CFDiskFullEventHandler CFDiskFull;
+        event _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallback;
+        event _DLiveXEvents_SvrTypeEventHandler SvrType;
+        event _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupport;
+        event _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChange;
+        event _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChange;
+        event _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChange;
+        event _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChange;
+        event _DLiveXEvents_IOMonitorActiveChangeEventHandler IOMonitorActiveChange;
+        event _DLiveXEvents_ScheduleActiveChangeEventHandler ScheduleActiveChange;
+        event _DLiveXEvents_CamMotionStatusEventHandler CamMotionStatus;
+        event _DLiveXEvents_v82OutPinStatusUpdateEventHandler v82OutPinStatusUpdate;
+        event _DLiveXEvents_v82InPinStatusUpdateEventHandler v82InPinStatusUpdate;
+        event _DLiveXEvents_V82InPinDisableUpdateEventHandler V82InPinDisableUpdate;
+        event _DLiveXEvents_V82OutPinDisableUpdateEventHandler V82OutPinDisableUpdate;
+        event _DLiveXEvents_v82CamMonitorEventHandler v82CamMonitor;
+        event _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler v82GUIWindowSizeUpdate;
+        event _DLiveXEvents_v82ExtraEventEventHandler v82ExtraEvent;
+        event _DLiveXEvents_v82ImgDefogStatusEventHandler v82ImgDefogStatus;
+        event _DLiveXEvents_v82ImgStabilizerStatusEventHandler v82ImgStabilizerStatus;
+        event _DLiveXEvents_ChangeVideoCodecStatusEventHandler ChangeVideoCodecStatus;
+        event _DLiveXEvents_ChangeVideoResolutionStatusEventHandler ChangeVideoResolutionStatus;
+        event _DLiveXEvents_GPSDataEventHandler GPSData;
+        event _DLiveXEvents_GPSConvertDataEventHandler GPSConvertData;
+        event _DLiveXEvents_WeigandDataEventHandler WeigandData;
+        event _DLiveXEvents_v82CurrentImageSizeEventHandler v82CurrentImageSize;
+        event _DLiveXEvents_v82SVRCfgChangedEventHandler v82SVRCfgChanged;
+        event _DLiveXEvents_OpenGoogleMapEventHandler OpenGoogleMap;
+        event _DLiveXEvents_GPSData2EventHandler GPSData2;
+        event _DLiveXEvents_v82IntruderEventHandler v82Intruder;
+        event _DLiveXEvents_v82ObjectLostEventHandler v82ObjectLost;
+        event _DLiveXEvents_v82SuspiciousEventHandler v82Suspicious;
+        event _DLiveXEvents_GPSDataStoreInDeviceEventHandler GPSDataStoreInDevice;
+        event _DLiveXEvents_ZigbeeInfoEventHandler ZigbeeInfo;
+        event _DLiveXEvents_ITBoxInfoEventHandler ITBoxInfo;
+        event _DLiveXEvents_CounterInfoEventHandler CounterInfo;
+        event _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler ZigbeeDataStoreInDevice;
+        event _DLiveXEvents_RecvRS485DataEventHandler RecvRS485Data;
+        event _DLiveXEvents_MouseLButtonDownEventHandler MouseLButtonDown;
+        event _DLiveXEvents_MouseLButtonUpEventHandler MouseLButtonUp;
+        event _DLiveXEvents_MouseRButtonUpEventHandler MouseRButtonUp;
+        event _DLiveXEvents_MouseRButtonDownEventHandler MouseRButtonDown;
+        event _DLiveXEvents_MouseDownEventHandler MouseDown;
+        event _DLiveXEvents_OCXMouseMoveEventHandler OCXMouseMove;
+        event _DLiveXEvents_MouseLButtonDblClkEventHandler MouseLButtonDblClk;
+        event _DLiveXEvents_MouseRButtonDblClkEventHandler MouseRButtonDblClk;
+        event _DLiveXEvents_WirelessScanFinishEventHandler WirelessScanFinish;
+        event _DLiveXEvents_SDCardStatusEventHandler SDCardStatus;
+        event _DLiveXEvents_WirelessScanInfoEventHandler WirelessScanInfo;
+        event _DLiveXEvents_MouseEnterEventHandler MouseEnter;
+        event _DLiveXEvents_MouseLeaveEventHandler MouseLeave;
+    }
 }
 #pragma warning restore 1591

@@ -18,7 +18,7 @@ namespace LIVEXLib
     public class LiveXClass : _DLiveX, LiveX, _DLiveXEvents_Event
     {
         /// <summary>
-        /// Every member is declared extern with InternalCall and PreserveSig, and the runtime
+        /// Every method is declared extern with InternalCall and PreserveSig, and the runtime
         /// dispatches it through the member's DispId. That number, and not the method name or the
         /// order of declarations, is what picks the native method. Changing a DispId, or a
         /// parameter type or count, sends the call to a different native method or corrupts the
@@ -603,5 +603,191 @@ namespace LIVEXLib
         public virtual extern int SVRCameraPopup(short Index, short iCam, int iEnable, short iReserve);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x107)]
         public virtual extern int ResetZigbeeHDDData(short Index, short iCam, int iDelete, short iReserve);
+        /// <summary>
+        /// The _DLiveX properties have no DispId in any file, so the runtime binds them by name.
+        /// </summary>
+        public virtual extern string IpAddress { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern string UserName { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern string Password { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern int DataPort { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern int CommandPort { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern int AudioDataPort { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern int FixHeight { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern int FixWidth { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern bool DisablePWD { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern bool FixSize { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        public virtual extern short DefaultCam { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        /// <summary>
+        /// The events have no DispId: adding or removing a handler goes through the
+        /// ComEventInterface of _DLiveXEvents_Event to _DLiveXEvents_EventProvider.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnChangeCamErrEventHandler OnChangeCamErr;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnConnectEventHandler OnConnect;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnDisconnectEventHandler OnDisconnect;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnLButtonDownEventHandler OnLButtonDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnLoginOKEventHandler OnLoginOK;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnPlayEventHandler OnPlay;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnPlayErrorEventHandler OnPlayError;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnStopErrorEventHandler OnStopError;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnThreadExitEventHandler OnThreadExit;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnRButtonDownEventHandler OnRButtonDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnVideoLostEventHandler OnVideoLost;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnCameraNotReadyEventHandler OnCameraNotReady;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnDBClickEventHandler OnDBClick;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OutControlTimeEventHandler OutControlTime;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnPTZTimeEventHandler OnPTZTime;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarm;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZ;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnAudioErrorEventHandler OnAudioError;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnCntConnectEventHandler OnCntConnect;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnServerCloseEventHandler OnServerClose;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnLoginFailEventHandler OnLoginFail;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnChangeCamOKEventHandler OnChangeCamOK;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnMotionEventHandler OnMotion;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnGetPictureEventHandler OnGetPicture;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotion;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnIOEventEventHandler OnIOEvent;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CountDownEventHandler CountDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_TooManyUsersEventHandler TooManyUsers;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnGuestTimeOutEventHandler OnGuestTimeOut;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersion;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_UpdateHTMLTitleEventHandler UpdateHTMLTitle;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_DataCallbackEventHandler DataCallback;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_NetworkSettingChangeEventHandler NetworkSettingChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CFDiskFullEventHandler CFDiskFull;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallback;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_SvrTypeEventHandler SvrType;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupport;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_IOMonitorActiveChangeEventHandler IOMonitorActiveChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ScheduleActiveChangeEventHandler ScheduleActiveChange;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CamMotionStatusEventHandler CamMotionStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82OutPinStatusUpdateEventHandler v82OutPinStatusUpdate;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82InPinStatusUpdateEventHandler v82InPinStatusUpdate;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_V82InPinDisableUpdateEventHandler V82InPinDisableUpdate;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_V82OutPinDisableUpdateEventHandler V82OutPinDisableUpdate;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82CamMonitorEventHandler v82CamMonitor;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler v82GUIWindowSizeUpdate;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82ExtraEventEventHandler v82ExtraEvent;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82ImgDefogStatusEventHandler v82ImgDefogStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82ImgStabilizerStatusEventHandler v82ImgStabilizerStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ChangeVideoCodecStatusEventHandler ChangeVideoCodecStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ChangeVideoResolutionStatusEventHandler ChangeVideoResolutionStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_GPSDataEventHandler GPSData;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_GPSConvertDataEventHandler GPSConvertData;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_WeigandDataEventHandler WeigandData;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82CurrentImageSizeEventHandler v82CurrentImageSize;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82SVRCfgChangedEventHandler v82SVRCfgChanged;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OpenGoogleMapEventHandler OpenGoogleMap;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_GPSData2EventHandler GPSData2;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82IntruderEventHandler v82Intruder;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82ObjectLostEventHandler v82ObjectLost;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_v82SuspiciousEventHandler v82Suspicious;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_GPSDataStoreInDeviceEventHandler GPSDataStoreInDevice;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ZigbeeInfoEventHandler ZigbeeInfo;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ITBoxInfoEventHandler ITBoxInfo;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_CounterInfoEventHandler CounterInfo;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler ZigbeeDataStoreInDevice;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_RecvRS485DataEventHandler RecvRS485Data;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseLButtonDownEventHandler MouseLButtonDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseLButtonUpEventHandler MouseLButtonUp;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseRButtonUpEventHandler MouseRButtonUp;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseRButtonDownEventHandler MouseRButtonDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseDownEventHandler MouseDown;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_OCXMouseMoveEventHandler OCXMouseMove;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseLButtonDblClkEventHandler MouseLButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseRButtonDblClkEventHandler MouseRButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_WirelessScanFinishEventHandler WirelessScanFinish;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_SDCardStatusEventHandler SDCardStatus;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_WirelessScanInfoEventHandler WirelessScanInfo;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseEnterEventHandler MouseEnter;
+        [method: MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern event _DLiveXEvents_MouseLeaveEventHandler MouseLeave;
     }
 }

@@ -4,7 +4,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgSetting
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgSetting")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgSettingClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("200E6307-E144-4FF1-9A41-D3F330F6A6E4")]
@@ -22,6 +21,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgSetting
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgSetting")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgSetting))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -33,7 +33,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgMD8
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgMD8")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgMD8Class))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("373CCCB5-416F-45F8-85E3-A61F7AF7053F")]
@@ -51,6 +50,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgMD8
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgMD8")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgMD8))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -62,7 +62,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgMD8Ex
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgMD8Ex")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgMD8ExClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("F1E80C9B-9198-4966-ACF8-88C46AD32F8F")]
@@ -80,6 +79,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgMD8Ex
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgMD8Ex")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgMD8Ex))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -91,7 +91,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgLight
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgLight")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgLightClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("B6F63056-898E-4303-85D6-8E7F88F5B1F9")]
@@ -109,6 +108,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgLight
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgLight")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgLight))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -120,7 +120,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgLightEx
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgLightEx")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgLightExClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("6A8B78F9-A58D-4A72-9715-658D72F69E97")]
@@ -138,6 +137,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgLightEx
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgLightEx")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgLightEx))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -149,7 +149,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgPTZKeyboard
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgPTZKeyboard")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgPTZKeyboardClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("B0F6542A-49B0-418D-9307-62A04524285B")]
@@ -167,6 +166,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgPTZKeyboard
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgPTZKeyboard")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgPTZKeyboard))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -178,7 +178,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgPTZKeyboardEx
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgPTZKeyboardEx")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgPTZKeyboardExClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("8580A46E-D50D-4065-9F86-3E2B2EA202E5")]
@@ -196,6 +195,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgPTZKeyboardEx
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgPTZKeyboardEx")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgPTZKeyboardEx))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -207,7 +207,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgStorage
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgStorage")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgStorageClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("842DE13B-72FF-4F2C-A6D8-7D730DDEC08A")]
@@ -225,6 +224,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgStorage
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgStorage")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgStorage))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -236,7 +236,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgStorageEx
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgStorageEx")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgStorageExClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("FC4E2666-B179-46CA-8A9D-B73EF94F1E2E")]
@@ -254,6 +253,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgStorageEx
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgStorageEx")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgStorageEx))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -265,7 +265,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgZoomSeries
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgZoomSeries")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgZoomSeriesClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("E007C2B3-C047-4482-90B0-388A440D492E")]
@@ -283,6 +282,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgZoomSeries
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgZoomSeries")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgZoomSeries))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -294,7 +294,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgTwoMd
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgTwoMd")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgTwoMdClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("E29E2AE3-7211-481D-8905-D7BA60101429")]
@@ -312,6 +311,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgTwoMd
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgTwoMd")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgTwoMd))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -323,7 +323,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgSensor
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgSensor")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgSensorClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("E1194159-EAF0-4209-8B6A-BCF47E6F2836")]
@@ -341,6 +340,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgSensor
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgSensor")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgSensor))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -352,7 +352,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgIrVLight
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgIrVLight")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgIrVLightClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("80F8A1EE-F0EA-423E-B9A8-CE82B16F10E1")]
@@ -370,6 +369,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgIrVLight
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgIrVLight")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgIrVLight))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -381,7 +381,6 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgAdmin
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgAdmin")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(DlgAdminClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("077F9D1F-0996-4A58-94F1-C48079AC7AD3")]
@@ -399,6 +398,7 @@ namespace LIVEXLib {
     /// <summary>
     ///DlgAdmin
     ///</summary>
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.DlgAdmin")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DDlgAdmin))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -410,17 +410,23 @@ namespace LIVEXLib {
     /// <summary>
     ///LIVEXIPX
     ///</summary>
-    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.LIVEXIPX")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(LIVEXIPXClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.GuidAttribute("FB19E3A2-46BD-4B0F-9E20-778C07E1F203")]
-    public interface LIVEXIPX : _DLIVEXIPX, _DLiveXEvents {
+    public interface LIVEXIPX : _DLIVEXIPX {
+    }
+    
+    /// <summary>
+    ///_DLIVEXIPX (its IID is in none of these files, so it has no GuidAttribute)
+    ///</summary>
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4496)))]
+    public interface _DLIVEXIPX {
     }
     
     /// <summary>
     ///LIVEXIPX
     ///</summary>
-    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DLiveXEvents_Event), typeof(_DLiveXEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ProgIdAttribute("LIVEXLib.LIVEXIPX")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(_DLIVEXIPX))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]

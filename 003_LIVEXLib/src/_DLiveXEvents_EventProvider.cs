@@ -13,7 +13,7 @@ namespace LIVEXLib {
         private IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// One helper per completed add, kept in add order. Null before the first add and after the
-        /// last sink is removed; Init and the last removal set or clear it together with
+        /// last sink is removed; Init, the last removal and Cleanup set or clear it together with
         /// m_ConnectionPoint.
         /// </summary>
         private ArrayList m_aEventSinkHelpers;
@@ -67,7 +67,9 @@ namespace LIVEXLib {
         /// already added, so a handler added twice runs twice and needs two removes. A null handler
         /// is still advised, but no remove can match it later.
         /// </summary>
-        public void add_v82Suspicious(_DLiveXEvents_v82SuspiciousEventHandler handler) {
+        public event _DLiveXEvents_v82SuspiciousEventHandler v82Suspicious {
+        add {
+            _DLiveXEvents_v82SuspiciousEventHandler handler = value;
             // The lock is the provider instance itself, so every add and remove on this provider,
             // for any event, runs one at a time.
             System.Threading.Monitor.Enter(this);
@@ -88,7 +90,7 @@ namespace LIVEXLib {
                 // Stored on the helper because all sinks share one connection point, and Unadvise
                 // needs the cookie of the exact sink being removed.
                 sinkHelper.m_dwCookie = cookie;
-                // Only this event's delegate field is set on the helper, and the remove methods
+                // Only this event's delegate field is set on the helper, and the remove accessors
                 // find a helper by that field alone.
                 sinkHelper.m_v82SuspiciousDelegate = handler;
                 // Listed only after Advise returned, so every entry in the list holds a cookie
@@ -108,7 +110,8 @@ namespace LIVEXLib {
         /// sink of any event, the connection point is released and both fields are nulled. No
         /// match, a null handler, or nothing added yet leaves everything unchanged.
         /// </summary>
-        public void remove_v82Suspicious(_DLiveXEvents_v82SuspiciousEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82SuspiciousEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Null before the first add and after the last sink was released; there is then
@@ -169,12 +172,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to GPSDataStoreInDevice with its own advised sink. The lock, lazy
         /// Init and one-connection-per-call rules are the same as for every add here.
         /// </summary>
-        public void add_GPSDataStoreInDevice(_DLiveXEvents_GPSDataStoreInDeviceEventHandler handler) {
+        public event _DLiveXEvents_GPSDataStoreInDeviceEventHandler GPSDataStoreInDevice {
+        add {
+            _DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -185,7 +191,7 @@ namespace LIVEXLib {
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
                 // Only m_GPSDataStoreInDeviceDelegate is set, which is what
-                // remove_GPSDataStoreInDevice matches on.
+                // the GPSDataStoreInDevice remove accessor matches on.
                 sinkHelper.m_GPSDataStoreInDeviceDelegate = handler;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -198,7 +204,8 @@ namespace LIVEXLib {
         /// Removes the earliest sink whose GPSDataStoreInDevice delegate equals the handler. The
         /// connection point is released only when that sink was the last of any event.
         /// </summary>
-        public void remove_GPSDataStoreInDevice(_DLiveXEvents_GPSDataStoreInDeviceEventHandler handler) {
+        remove {
+            _DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -229,12 +236,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ZigbeeInfo. Adding the same handler again makes a second sink,
         /// so it then runs twice per event.
         /// </summary>
-        public void add_ZigbeeInfo(_DLiveXEvents_ZigbeeInfoEventHandler handler) {
+        public event _DLiveXEvents_ZigbeeInfoEventHandler ZigbeeInfo {
+        add {
+            _DLiveXEvents_ZigbeeInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -256,7 +266,8 @@ namespace LIVEXLib {
         /// Removes one ZigbeeInfo sink per call, the first match in add order. A handler that was
         /// never added leaves the list untouched.
         /// </summary>
-        public void remove_ZigbeeInfo(_DLiveXEvents_ZigbeeInfoEventHandler handler) {
+        remove {
+            _DLiveXEvents_ZigbeeInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -288,12 +299,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ITBoxInfo through a new sink and cookie on the shared connection
         /// point.
         /// </summary>
-        public void add_ITBoxInfo(_DLiveXEvents_ITBoxInfoEventHandler handler) {
+        public event _DLiveXEvents_ITBoxInfoEventHandler ITBoxInfo {
+        add {
+            _DLiveXEvents_ITBoxInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -315,7 +329,8 @@ namespace LIVEXLib {
         /// Unadvises the first ITBoxInfo sink equal to the handler; the other sinks keep the
         /// connection point alive.
         /// </summary>
-        public void remove_ITBoxInfo(_DLiveXEvents_ITBoxInfoEventHandler handler) {
+        remove {
+            _DLiveXEvents_ITBoxInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -346,12 +361,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CounterInfo. If Advise throws, the helper is not listed and the
         /// lock is still released.
         /// </summary>
-        public void add_CounterInfo(_DLiveXEvents_CounterInfoEventHandler handler) {
+        public event _DLiveXEvents_CounterInfoEventHandler CounterInfo {
+        add {
+            _DLiveXEvents_CounterInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -373,7 +391,8 @@ namespace LIVEXLib {
         /// Removes the first CounterInfo sink matching the handler; when it was the only sink left,
         /// the connection point is released and m_ConnectionPoint becomes null.
         /// </summary>
-        public void remove_CounterInfo(_DLiveXEvents_CounterInfoEventHandler handler) {
+        remove {
+            _DLiveXEvents_CounterInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -404,11 +423,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ZigbeeDataStoreInDevice with a separate sink and cookie.
         /// </summary>
-        public void add_ZigbeeDataStoreInDevice(_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler) {
+        public event _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler ZigbeeDataStoreInDevice {
+        add {
+            _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -430,7 +452,8 @@ namespace LIVEXLib {
         /// Removes one ZigbeeDataStoreInDevice sink matching the handler, in add order; nothing
         /// happens when the list is null or empty.
         /// </summary>
-        public void remove_ZigbeeDataStoreInDevice(_DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler) {
+        remove {
+            _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -439,8 +462,8 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only helpers made by add_ZigbeeDataStoreInDevice have this field
-                            // set.
+                            // Only helpers made by the ZigbeeDataStoreInDevice add accessor have this
+                            // field set.
                             if (((sinkHelper.m_ZigbeeDataStoreInDeviceDelegate != null) 
                                         && sinkHelper.m_ZigbeeDataStoreInDeviceDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -463,12 +486,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to RecvRS485Data. A null handler is advised too but can never be
         /// matched by the remove.
         /// </summary>
-        public void add_RecvRS485Data(_DLiveXEvents_RecvRS485DataEventHandler handler) {
+        public event _DLiveXEvents_RecvRS485DataEventHandler RecvRS485Data {
+        add {
+            _DLiveXEvents_RecvRS485DataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -489,7 +515,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first RecvRS485Data sink equal to the handler and unadvises its cookie.
         /// </summary>
-        public void remove_RecvRS485Data(_DLiveXEvents_RecvRS485DataEventHandler handler) {
+        remove {
+            _DLiveXEvents_RecvRS485DataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -520,12 +547,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseLButtonDown through its own sink on the shared connection
         /// point.
         /// </summary>
-        public void add_MouseLButtonDown(_DLiveXEvents_MouseLButtonDownEventHandler handler) {
+        public event _DLiveXEvents_MouseLButtonDownEventHandler MouseLButtonDown {
+        add {
+            _DLiveXEvents_MouseLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -547,7 +577,8 @@ namespace LIVEXLib {
         /// Removes one MouseLButtonDown sink per call; call it once for each add of the same
         /// handler.
         /// </summary>
-        public void remove_MouseLButtonDown(_DLiveXEvents_MouseLButtonDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -578,12 +609,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseLButtonUp; Init runs first when no connection point is
         /// held.
         /// </summary>
-        public void add_MouseLButtonUp(_DLiveXEvents_MouseLButtonUpEventHandler handler) {
+        public event _DLiveXEvents_MouseLButtonUpEventHandler MouseLButtonUp {
+        add {
+            _DLiveXEvents_MouseLButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -605,7 +639,8 @@ namespace LIVEXLib {
         /// Removes the earliest MouseLButtonUp sink matching the handler; the last sink of any
         /// event also releases the connection point.
         /// </summary>
-        public void remove_MouseLButtonUp(_DLiveXEvents_MouseLButtonUpEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseLButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -637,11 +672,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseRButtonUp with a new sink and cookie.
         /// </summary>
-        public void add_MouseRButtonUp(_DLiveXEvents_MouseRButtonUpEventHandler handler) {
+        public event _DLiveXEvents_MouseRButtonUpEventHandler MouseRButtonUp {
+        add {
+            _DLiveXEvents_MouseRButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -663,7 +701,8 @@ namespace LIVEXLib {
         /// Removes the first MouseRButtonUp sink equal to the handler; other events' sinks are
         /// skipped by the null check.
         /// </summary>
-        public void remove_MouseRButtonUp(_DLiveXEvents_MouseRButtonUpEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseRButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -694,12 +733,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseRButtonDown. A repeated add yields a second, independent
         /// connection.
         /// </summary>
-        public void add_MouseRButtonDown(_DLiveXEvents_MouseRButtonDownEventHandler handler) {
+        public event _DLiveXEvents_MouseRButtonDownEventHandler MouseRButtonDown {
+        add {
+            _DLiveXEvents_MouseRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -721,7 +763,8 @@ namespace LIVEXLib {
         /// Removes one matching MouseRButtonDown sink; when none matches, the list and connection
         /// point stay as they are.
         /// </summary>
-        public void remove_MouseRButtonDown(_DLiveXEvents_MouseRButtonDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -752,11 +795,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseDown through a separate advised sink.
         /// </summary>
-        public void add_MouseDown(_DLiveXEvents_MouseDownEventHandler handler) {
+        public event _DLiveXEvents_MouseDownEventHandler MouseDown {
+        add {
+            _DLiveXEvents_MouseDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -778,7 +824,8 @@ namespace LIVEXLib {
         /// Removes the first MouseDown sink whose delegate equals the handler and ends its
         /// connection.
         /// </summary>
-        public void remove_MouseDown(_DLiveXEvents_MouseDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -811,11 +858,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OCXMouseMove with its own sink and cookie.
         /// </summary>
-        public void add_OCXMouseMove(_DLiveXEvents_OCXMouseMoveEventHandler handler) {
+        public event _DLiveXEvents_OCXMouseMoveEventHandler OCXMouseMove {
+        add {
+            _DLiveXEvents_OCXMouseMoveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -837,7 +887,8 @@ namespace LIVEXLib {
         /// Removes one OCXMouseMove sink in add order; the connection point is released only when
         /// no sink of any event remains.
         /// </summary>
-        public void remove_OCXMouseMove(_DLiveXEvents_OCXMouseMoveEventHandler handler) {
+        remove {
+            _DLiveXEvents_OCXMouseMoveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -868,12 +919,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseLButtonDblClk; the helper is listed only after Advise
         /// succeeds.
         /// </summary>
-        public void add_MouseLButtonDblClk(_DLiveXEvents_MouseLButtonDblClkEventHandler handler) {
+        public event _DLiveXEvents_MouseLButtonDblClkEventHandler MouseLButtonDblClk {
+        add {
+            _DLiveXEvents_MouseLButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -894,7 +948,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest MouseLButtonDblClk sink matching the handler.
         /// </summary>
-        public void remove_MouseLButtonDblClk(_DLiveXEvents_MouseLButtonDblClkEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseLButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -925,12 +980,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseRButtonDblClk through a new sink on the shared connection
         /// point.
         /// </summary>
-        public void add_MouseRButtonDblClk(_DLiveXEvents_MouseRButtonDblClkEventHandler handler) {
+        public event _DLiveXEvents_MouseRButtonDblClkEventHandler MouseRButtonDblClk {
+        add {
+            _DLiveXEvents_MouseRButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -951,7 +1009,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one MouseRButtonDblClk sink equal to the handler and unadvises it.
         /// </summary>
-        public void remove_MouseRButtonDblClk(_DLiveXEvents_MouseRButtonDblClkEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseRButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -984,11 +1043,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to WirelessScanFinish with a separate sink and cookie.
         /// </summary>
-        public void add_WirelessScanFinish(_DLiveXEvents_WirelessScanFinishEventHandler handler) {
+        public event _DLiveXEvents_WirelessScanFinishEventHandler WirelessScanFinish {
+        add {
+            _DLiveXEvents_WirelessScanFinishEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1010,7 +1072,8 @@ namespace LIVEXLib {
         /// Removes the first WirelessScanFinish sink matching the handler; the connection point
         /// survives while other sinks remain.
         /// </summary>
-        public void remove_WirelessScanFinish(_DLiveXEvents_WirelessScanFinishEventHandler handler) {
+        remove {
+            _DLiveXEvents_WirelessScanFinishEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1041,11 +1104,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to SDCardStatus. Each add is one more connection.
         /// </summary>
-        public void add_SDCardStatus(_DLiveXEvents_SDCardStatusEventHandler handler) {
+        public event _DLiveXEvents_SDCardStatusEventHandler SDCardStatus {
+        add {
+            _DLiveXEvents_SDCardStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1066,7 +1132,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one SDCardStatus sink per call, the earliest match.
         /// </summary>
-        public void remove_SDCardStatus(_DLiveXEvents_SDCardStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_SDCardStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1097,11 +1164,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to WirelessScanInfo through its own advised sink.
         /// </summary>
-        public void add_WirelessScanInfo(_DLiveXEvents_WirelessScanInfoEventHandler handler) {
+        public event _DLiveXEvents_WirelessScanInfoEventHandler WirelessScanInfo {
+        add {
+            _DLiveXEvents_WirelessScanInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1123,7 +1193,8 @@ namespace LIVEXLib {
         /// Removes the first WirelessScanInfo sink equal to the handler; with a single sink left,
         /// the connection point is released as well.
         /// </summary>
-        public void remove_WirelessScanInfo(_DLiveXEvents_WirelessScanInfoEventHandler handler) {
+        remove {
+            _DLiveXEvents_WirelessScanInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1155,11 +1226,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseEnter with a new sink and cookie.
         /// </summary>
-        public void add_MouseEnter(_DLiveXEvents_MouseEnterEventHandler handler) {
+        public event _DLiveXEvents_MouseEnterEventHandler MouseEnter {
+        add {
+            _DLiveXEvents_MouseEnterEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1180,7 +1254,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one matching MouseEnter sink; no match changes nothing.
         /// </summary>
-        public void remove_MouseEnter(_DLiveXEvents_MouseEnterEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseEnterEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1211,12 +1286,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to MouseLeave; Init runs first when the connection point was
         /// released or never fetched.
         /// </summary>
-        public void add_MouseLeave(_DLiveXEvents_MouseLeaveEventHandler handler) {
+        public event _DLiveXEvents_MouseLeaveEventHandler MouseLeave {
+        add {
+            _DLiveXEvents_MouseLeaveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1237,7 +1315,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest MouseLeave sink equal to the handler and unadvises its cookie.
         /// </summary>
-        public void remove_MouseLeave(_DLiveXEvents_MouseLeaveEventHandler handler) {
+        remove {
+            _DLiveXEvents_MouseLeaveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1268,11 +1347,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to NetworkSettingChange through a separate sink.
         /// </summary>
-        public void add_NetworkSettingChange(_DLiveXEvents_NetworkSettingChangeEventHandler handler) {
+        public event _DLiveXEvents_NetworkSettingChangeEventHandler NetworkSettingChange {
+        add {
+            _DLiveXEvents_NetworkSettingChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1294,7 +1376,8 @@ namespace LIVEXLib {
         /// Removes the first NetworkSettingChange sink matching the handler; the connection point
         /// stays while other sinks exist.
         /// </summary>
-        public void remove_NetworkSettingChange(_DLiveXEvents_NetworkSettingChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_NetworkSettingChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1326,11 +1409,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CFDiskFull with its own connection.
         /// </summary>
-        public void add_CFDiskFull(_DLiveXEvents_CFDiskFullEventHandler handler) {
+        public event _DLiveXEvents_CFDiskFullEventHandler CFDiskFull {
+        add {
+            _DLiveXEvents_CFDiskFullEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1351,7 +1437,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one CFDiskFull sink per call, in add order.
         /// </summary>
-        public void remove_CFDiskFull(_DLiveXEvents_CFDiskFullEventHandler handler) {
+        remove {
+            _DLiveXEvents_CFDiskFullEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1382,11 +1469,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CompressDataCallback through a new advised sink.
         /// </summary>
-        public void add_CompressDataCallback(_DLiveXEvents_CompressDataCallbackEventHandler handler) {
+        public event _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallback {
+        add {
+            _DLiveXEvents_CompressDataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1408,7 +1498,8 @@ namespace LIVEXLib {
         /// Removes the first CompressDataCallback sink equal to the handler; the last sink of any
         /// event also releases the connection point.
         /// </summary>
-        public void remove_CompressDataCallback(_DLiveXEvents_CompressDataCallbackEventHandler handler) {
+        remove {
+            _DLiveXEvents_CompressDataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1439,11 +1530,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to SvrType with a separate sink and cookie.
         /// </summary>
-        public void add_SvrType(_DLiveXEvents_SvrTypeEventHandler handler) {
+        public event _DLiveXEvents_SvrTypeEventHandler SvrType {
+        add {
+            _DLiveXEvents_SvrTypeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1464,7 +1558,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one SvrType sink that matches the handler and ends its connection.
         /// </summary>
-        public void remove_SvrType(_DLiveXEvents_SvrTypeEventHandler handler) {
+        remove {
+            _DLiveXEvents_SvrTypeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1496,12 +1591,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to SvrNotSupport; a second add of the same handler makes a second
         /// sink.
         /// </summary>
-        public void add_SvrNotSupport(_DLiveXEvents_SvrNotSupportEventHandler handler) {
+        public event _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupport {
+        add {
+            _DLiveXEvents_SvrNotSupportEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1522,7 +1620,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest SvrNotSupport sink equal to the handler.
         /// </summary>
-        public void remove_SvrNotSupport(_DLiveXEvents_SvrNotSupportEventHandler handler) {
+        remove {
+            _DLiveXEvents_SvrNotSupportEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1553,11 +1652,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OutputPinStatusChange through its own advised sink.
         /// </summary>
-        public void add_OutputPinStatusChange(_DLiveXEvents_OutputPinStatusChangeEventHandler handler) {
+        public event _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChange {
+        add {
+            _DLiveXEvents_OutputPinStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1578,7 +1680,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OutputPinStatusChange sink per call; call it once for each add.
         /// </summary>
-        public void remove_OutputPinStatusChange(_DLiveXEvents_OutputPinStatusChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_OutputPinStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1609,11 +1712,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to InputPinActiveChange with a new sink and cookie.
         /// </summary>
-        public void add_InputPinActiveChange(_DLiveXEvents_InputPinActiveChangeEventHandler handler) {
+        public event _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChange {
+        add {
+            _DLiveXEvents_InputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1635,7 +1741,8 @@ namespace LIVEXLib {
         /// Removes the first InputPinActiveChange sink matching the handler; when the list is null,
         /// nothing happens.
         /// </summary>
-        public void remove_InputPinActiveChange(_DLiveXEvents_InputPinActiveChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_InputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1644,7 +1751,8 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only sinks added through add_InputPinActiveChange carry this field.
+                            // Only sinks added through the InputPinActiveChange add accessor carry this
+                            // field.
                             if (((sinkHelper.m_InputPinActiveChangeDelegate != null) 
                                         && sinkHelper.m_InputPinActiveChangeDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -1667,11 +1775,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OutputPinActiveChange through a separate connection.
         /// </summary>
-        public void add_OutputPinActiveChange(_DLiveXEvents_OutputPinActiveChangeEventHandler handler) {
+        public event _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChange {
+        add {
+            _DLiveXEvents_OutputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1692,7 +1803,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OutputPinActiveChange sink equal to the handler and unadvises it.
         /// </summary>
-        public void remove_OutputPinActiveChange(_DLiveXEvents_OutputPinActiveChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_OutputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1723,12 +1835,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CamRecordStatusChange; the helper is listed only after Advise
         /// returns.
         /// </summary>
-        public void add_CamRecordStatusChange(_DLiveXEvents_CamRecordStatusChangeEventHandler handler) {
+        public event _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChange {
+        add {
+            _DLiveXEvents_CamRecordStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1750,7 +1865,8 @@ namespace LIVEXLib {
         /// Removes the earliest CamRecordStatusChange sink matching the handler; the connection
         /// point goes only with the last sink.
         /// </summary>
-        public void remove_CamRecordStatusChange(_DLiveXEvents_CamRecordStatusChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_CamRecordStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1781,11 +1897,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to IOMonitorActiveChange with its own sink.
         /// </summary>
-        public void add_IOMonitorActiveChange(_DLiveXEvents_IOMonitorActiveChangeEventHandler handler) {
+        public event _DLiveXEvents_IOMonitorActiveChangeEventHandler IOMonitorActiveChange {
+        add {
+            _DLiveXEvents_IOMonitorActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1806,7 +1925,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one IOMonitorActiveChange sink per call, the first in add order.
         /// </summary>
-        public void remove_IOMonitorActiveChange(_DLiveXEvents_IOMonitorActiveChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_IOMonitorActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1838,11 +1958,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ScheduleActiveChange through a new advised sink.
         /// </summary>
-        public void add_ScheduleActiveChange(_DLiveXEvents_ScheduleActiveChangeEventHandler handler) {
+        public event _DLiveXEvents_ScheduleActiveChangeEventHandler ScheduleActiveChange {
+        add {
+            _DLiveXEvents_ScheduleActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1863,7 +1986,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first ScheduleActiveChange sink equal to the handler.
         /// </summary>
-        public void remove_ScheduleActiveChange(_DLiveXEvents_ScheduleActiveChangeEventHandler handler) {
+        remove {
+            _DLiveXEvents_ScheduleActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1894,11 +2018,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CamMotionStatus with a separate sink and cookie.
         /// </summary>
-        public void add_CamMotionStatus(_DLiveXEvents_CamMotionStatusEventHandler handler) {
+        public event _DLiveXEvents_CamMotionStatusEventHandler CamMotionStatus {
+        add {
+            _DLiveXEvents_CamMotionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1920,7 +2047,8 @@ namespace LIVEXLib {
         /// Removes one CamMotionStatus sink matching the handler; if no sink remains after it, the
         /// connection point is released.
         /// </summary>
-        public void remove_CamMotionStatus(_DLiveXEvents_CamMotionStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_CamMotionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1951,11 +2079,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82OutPinStatusUpdate through its own connection.
         /// </summary>
-        public void add_v82OutPinStatusUpdate(_DLiveXEvents_v82OutPinStatusUpdateEventHandler handler) {
+        public event _DLiveXEvents_v82OutPinStatusUpdateEventHandler v82OutPinStatusUpdate {
+        add {
+            _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1977,7 +2108,8 @@ namespace LIVEXLib {
         /// Removes the earliest v82OutPinStatusUpdate sink equal to the handler and unadvises its
         /// cookie.
         /// </summary>
-        public void remove_v82OutPinStatusUpdate(_DLiveXEvents_v82OutPinStatusUpdateEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2010,11 +2142,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82InPinStatusUpdate with a new sink.
         /// </summary>
-        public void add_v82InPinStatusUpdate(_DLiveXEvents_v82InPinStatusUpdateEventHandler handler) {
+        public event _DLiveXEvents_v82InPinStatusUpdateEventHandler v82InPinStatusUpdate {
+        add {
+            _DLiveXEvents_v82InPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2035,7 +2170,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one v82InPinStatusUpdate sink per call; no match leaves everything unchanged.
         /// </summary>
-        public void remove_v82InPinStatusUpdate(_DLiveXEvents_v82InPinStatusUpdateEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82InPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2066,11 +2202,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to V82InPinDisableUpdate through a separate advised sink.
         /// </summary>
-        public void add_V82InPinDisableUpdate(_DLiveXEvents_V82InPinDisableUpdateEventHandler handler) {
+        public event _DLiveXEvents_V82InPinDisableUpdateEventHandler V82InPinDisableUpdate {
+        add {
+            _DLiveXEvents_V82InPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2091,7 +2230,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first V82InPinDisableUpdate sink matching the handler.
         /// </summary>
-        public void remove_V82InPinDisableUpdate(_DLiveXEvents_V82InPinDisableUpdateEventHandler handler) {
+        remove {
+            _DLiveXEvents_V82InPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2122,11 +2262,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to V82OutPinDisableUpdate with its own sink and cookie.
         /// </summary>
-        public void add_V82OutPinDisableUpdate(_DLiveXEvents_V82OutPinDisableUpdateEventHandler handler) {
+        public event _DLiveXEvents_V82OutPinDisableUpdateEventHandler V82OutPinDisableUpdate {
+        add {
+            _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2148,7 +2291,8 @@ namespace LIVEXLib {
         /// Removes one V82OutPinDisableUpdate sink equal to the handler; the other sinks keep the
         /// connection point.
         /// </summary>
-        public void remove_V82OutPinDisableUpdate(_DLiveXEvents_V82OutPinDisableUpdateEventHandler handler) {
+        remove {
+            _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2180,11 +2324,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82CamMonitor; Init runs first if no connection point is held.
         /// </summary>
-        public void add_v82CamMonitor(_DLiveXEvents_v82CamMonitorEventHandler handler) {
+        public event _DLiveXEvents_v82CamMonitorEventHandler v82CamMonitor {
+        add {
+            _DLiveXEvents_v82CamMonitorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2205,7 +2352,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest v82CamMonitor sink matching the handler.
         /// </summary>
-        public void remove_v82CamMonitor(_DLiveXEvents_v82CamMonitorEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82CamMonitorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2236,11 +2384,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82GUIWindowSizeUpdate through a new advised sink.
         /// </summary>
-        public void add_v82GUIWindowSizeUpdate(_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler) {
+        public event _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler v82GUIWindowSizeUpdate {
+        add {
+            _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2261,7 +2412,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one v82GUIWindowSizeUpdate sink per call and ends its connection.
         /// </summary>
-        public void remove_v82GUIWindowSizeUpdate(_DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2292,11 +2444,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82ExtraEvent with a separate sink.
         /// </summary>
-        public void add_v82ExtraEvent(_DLiveXEvents_v82ExtraEventEventHandler handler) {
+        public event _DLiveXEvents_v82ExtraEventEventHandler v82ExtraEvent {
+        add {
+            _DLiveXEvents_v82ExtraEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2318,7 +2473,8 @@ namespace LIVEXLib {
         /// Removes the first v82ExtraEvent sink equal to the handler; the last sink of any event
         /// also releases the connection point.
         /// </summary>
-        public void remove_v82ExtraEvent(_DLiveXEvents_v82ExtraEventEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82ExtraEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2350,11 +2506,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82ImgDefogStatus through its own connection.
         /// </summary>
-        public void add_v82ImgDefogStatus(_DLiveXEvents_v82ImgDefogStatusEventHandler handler) {
+        public event _DLiveXEvents_v82ImgDefogStatusEventHandler v82ImgDefogStatus {
+        add {
+            _DLiveXEvents_v82ImgDefogStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2375,7 +2534,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one v82ImgDefogStatus sink matching the handler, in add order.
         /// </summary>
-        public void remove_v82ImgDefogStatus(_DLiveXEvents_v82ImgDefogStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82ImgDefogStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2406,11 +2566,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82ImgStabilizerStatus with a new sink and cookie.
         /// </summary>
-        public void add_v82ImgStabilizerStatus(_DLiveXEvents_v82ImgStabilizerStatusEventHandler handler) {
+        public event _DLiveXEvents_v82ImgStabilizerStatusEventHandler v82ImgStabilizerStatus {
+        add {
+            _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2431,7 +2594,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest v82ImgStabilizerStatus sink equal to the handler.
         /// </summary>
-        public void remove_v82ImgStabilizerStatus(_DLiveXEvents_v82ImgStabilizerStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2462,11 +2626,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ChangeVideoCodecStatus through a separate advised sink.
         /// </summary>
-        public void add_ChangeVideoCodecStatus(_DLiveXEvents_ChangeVideoCodecStatusEventHandler handler) {
+        public event _DLiveXEvents_ChangeVideoCodecStatusEventHandler ChangeVideoCodecStatus {
+        add {
+            _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2488,7 +2655,8 @@ namespace LIVEXLib {
         /// Removes one ChangeVideoCodecStatus sink per call; a handler that was never added changes
         /// nothing.
         /// </summary>
-        public void remove_ChangeVideoCodecStatus(_DLiveXEvents_ChangeVideoCodecStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2521,11 +2689,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to ChangeVideoResolutionStatus with its own sink.
         /// </summary>
-        public void add_ChangeVideoResolutionStatus(_DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler) {
+        public event _DLiveXEvents_ChangeVideoResolutionStatusEventHandler ChangeVideoResolutionStatus {
+        add {
+            _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2547,7 +2718,8 @@ namespace LIVEXLib {
         /// Removes the first ChangeVideoResolutionStatus sink matching the handler and unadvises
         /// it.
         /// </summary>
-        public void remove_ChangeVideoResolutionStatus(_DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler) {
+        remove {
+            _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2578,11 +2750,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to GPSData through a new connection on the shared point.
         /// </summary>
-        public void add_GPSData(_DLiveXEvents_GPSDataEventHandler handler) {
+        public event _DLiveXEvents_GPSDataEventHandler GPSData {
+        add {
+            _DLiveXEvents_GPSDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2604,7 +2779,8 @@ namespace LIVEXLib {
         /// Removes one GPSData sink equal to the handler; GPSData2 and GPSConvertData sinks use
         /// other fields and are not touched.
         /// </summary>
-        public void remove_GPSData(_DLiveXEvents_GPSDataEventHandler handler) {
+        remove {
+            _DLiveXEvents_GPSDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2635,11 +2811,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to GPSConvertData with a separate sink and cookie.
         /// </summary>
-        public void add_GPSConvertData(_DLiveXEvents_GPSConvertDataEventHandler handler) {
+        public event _DLiveXEvents_GPSConvertDataEventHandler GPSConvertData {
+        add {
+            _DLiveXEvents_GPSConvertDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2660,7 +2839,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest GPSConvertData sink matching the handler.
         /// </summary>
-        public void remove_GPSConvertData(_DLiveXEvents_GPSConvertDataEventHandler handler) {
+        remove {
+            _DLiveXEvents_GPSConvertDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2669,7 +2849,8 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only helpers from add_GPSConvertData have this field set.
+                            // Only helpers from the GPSConvertData add accessor have this field
+                            // set.
                             if (((sinkHelper.m_GPSConvertDataDelegate != null) 
                                         && sinkHelper.m_GPSConvertDataDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -2692,11 +2873,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to WeigandData through its own advised sink.
         /// </summary>
-        public void add_WeigandData(_DLiveXEvents_WeigandDataEventHandler handler) {
+        public event _DLiveXEvents_WeigandDataEventHandler WeigandData {
+        add {
+            _DLiveXEvents_WeigandDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2718,7 +2902,8 @@ namespace LIVEXLib {
         /// Removes one WeigandData sink per call; the connection point goes only with the last
         /// sink.
         /// </summary>
-        public void remove_WeigandData(_DLiveXEvents_WeigandDataEventHandler handler) {
+        remove {
+            _DLiveXEvents_WeigandDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2749,11 +2934,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82CurrentImageSize with a new sink.
         /// </summary>
-        public void add_v82CurrentImageSize(_DLiveXEvents_v82CurrentImageSizeEventHandler handler) {
+        public event _DLiveXEvents_v82CurrentImageSizeEventHandler v82CurrentImageSize {
+        add {
+            _DLiveXEvents_v82CurrentImageSizeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2774,7 +2962,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first v82CurrentImageSize sink equal to the handler.
         /// </summary>
-        public void remove_v82CurrentImageSize(_DLiveXEvents_v82CurrentImageSizeEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82CurrentImageSizeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2805,11 +2994,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82SVRCfgChanged through a separate connection.
         /// </summary>
-        public void add_v82SVRCfgChanged(_DLiveXEvents_v82SVRCfgChangedEventHandler handler) {
+        public event _DLiveXEvents_v82SVRCfgChangedEventHandler v82SVRCfgChanged {
+        add {
+            _DLiveXEvents_v82SVRCfgChangedEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2830,7 +3022,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one v82SVRCfgChanged sink matching the handler and ends its connection.
         /// </summary>
-        public void remove_v82SVRCfgChanged(_DLiveXEvents_v82SVRCfgChangedEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82SVRCfgChangedEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2862,11 +3055,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OpenGoogleMap with its own sink and cookie.
         /// </summary>
-        public void add_OpenGoogleMap(_DLiveXEvents_OpenGoogleMapEventHandler handler) {
+        public event _DLiveXEvents_OpenGoogleMapEventHandler OpenGoogleMap {
+        add {
+            _DLiveXEvents_OpenGoogleMapEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2888,7 +3084,8 @@ namespace LIVEXLib {
         /// Removes the earliest OpenGoogleMap sink equal to the handler; nothing happens when none
         /// matches.
         /// </summary>
-        public void remove_OpenGoogleMap(_DLiveXEvents_OpenGoogleMapEventHandler handler) {
+        remove {
+            _DLiveXEvents_OpenGoogleMapEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2919,11 +3116,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to GPSData2 through a new advised sink.
         /// </summary>
-        public void add_GPSData2(_DLiveXEvents_GPSData2EventHandler handler) {
+        public event _DLiveXEvents_GPSData2EventHandler GPSData2 {
+        add {
+            _DLiveXEvents_GPSData2EventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2945,7 +3145,8 @@ namespace LIVEXLib {
         /// Removes one GPSData2 sink matching the handler; GPSData sinks use another field and are
         /// skipped.
         /// </summary>
-        public void remove_GPSData2(_DLiveXEvents_GPSData2EventHandler handler) {
+        remove {
+            _DLiveXEvents_GPSData2EventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2976,11 +3177,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82Intruder with a separate sink.
         /// </summary>
-        public void add_v82Intruder(_DLiveXEvents_v82IntruderEventHandler handler) {
+        public event _DLiveXEvents_v82IntruderEventHandler v82Intruder {
+        add {
+            _DLiveXEvents_v82IntruderEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3001,7 +3205,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first v82Intruder sink equal to the handler and unadvises its cookie.
         /// </summary>
-        public void remove_v82Intruder(_DLiveXEvents_v82IntruderEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82IntruderEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3033,11 +3238,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to v82ObjectLost through its own connection.
         /// </summary>
-        public void add_v82ObjectLost(_DLiveXEvents_v82ObjectLostEventHandler handler) {
+        public event _DLiveXEvents_v82ObjectLostEventHandler v82ObjectLost {
+        add {
+            _DLiveXEvents_v82ObjectLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3058,7 +3266,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one v82ObjectLost sink per call, the earliest match.
         /// </summary>
-        public void remove_v82ObjectLost(_DLiveXEvents_v82ObjectLostEventHandler handler) {
+        remove {
+            _DLiveXEvents_v82ObjectLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3089,11 +3298,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnChangeCamErr with a new sink and cookie.
         /// </summary>
-        public void add_OnChangeCamErr(_DLiveXEvents_OnChangeCamErrEventHandler handler) {
+        public event _DLiveXEvents_OnChangeCamErrEventHandler OnChangeCamErr {
+        add {
+            _DLiveXEvents_OnChangeCamErrEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3115,7 +3327,8 @@ namespace LIVEXLib {
         /// Removes the first OnChangeCamErr sink matching the handler; the last sink of any event
         /// also releases the connection point.
         /// </summary>
-        public void remove_OnChangeCamErr(_DLiveXEvents_OnChangeCamErrEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnChangeCamErrEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3146,11 +3359,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnConnect through a separate advised sink.
         /// </summary>
-        public void add_OnConnect(_DLiveXEvents_OnConnectEventHandler handler) {
+        public event _DLiveXEvents_OnConnectEventHandler OnConnect {
+        add {
+            _DLiveXEvents_OnConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3171,7 +3387,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnConnect sink equal to the handler.
         /// </summary>
-        public void remove_OnConnect(_DLiveXEvents_OnConnectEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3180,7 +3397,7 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only sinks added through add_OnConnect carry this field.
+                            // Only sinks added through the OnConnect add accessor carry this field.
                             if (((sinkHelper.m_OnConnectDelegate != null) 
                                         && sinkHelper.m_OnConnectDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -3203,11 +3420,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnDisconnect with its own sink.
         /// </summary>
-        public void add_OnDisconnect(_DLiveXEvents_OnDisconnectEventHandler handler) {
+        public event _DLiveXEvents_OnDisconnectEventHandler OnDisconnect {
+        add {
+            _DLiveXEvents_OnDisconnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3228,7 +3448,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnDisconnect sink matching the handler and ends its connection.
         /// </summary>
-        public void remove_OnDisconnect(_DLiveXEvents_OnDisconnectEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnDisconnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3259,12 +3480,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnLButtonDown through a new connection; it is a different field
         /// from MouseLButtonDown.
         /// </summary>
-        public void add_OnLButtonDown(_DLiveXEvents_OnLButtonDownEventHandler handler) {
+        public event _DLiveXEvents_OnLButtonDownEventHandler OnLButtonDown {
+        add {
+            _DLiveXEvents_OnLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3285,7 +3509,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnLButtonDown sink per call; MouseLButtonDown sinks are not matched here.
         /// </summary>
-        public void remove_OnLButtonDown(_DLiveXEvents_OnLButtonDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3316,11 +3541,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnLoginOK with a separate sink and cookie.
         /// </summary>
-        public void add_OnLoginOK(_DLiveXEvents_OnLoginOKEventHandler handler) {
+        public event _DLiveXEvents_OnLoginOKEventHandler OnLoginOK {
+        add {
+            _DLiveXEvents_OnLoginOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3341,7 +3569,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnLoginOK sink equal to the handler.
         /// </summary>
-        public void remove_OnLoginOK(_DLiveXEvents_OnLoginOKEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnLoginOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3373,11 +3602,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnPlay through its own advised sink.
         /// </summary>
-        public void add_OnPlay(_DLiveXEvents_OnPlayEventHandler handler) {
+        public event _DLiveXEvents_OnPlayEventHandler OnPlay {
+        add {
+            _DLiveXEvents_OnPlayEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3399,7 +3631,8 @@ namespace LIVEXLib {
         /// Removes one OnPlay sink matching the handler; the connection point is kept while other
         /// sinks remain.
         /// </summary>
-        public void remove_OnPlay(_DLiveXEvents_OnPlayEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnPlayEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3430,11 +3663,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnPlayError with a new sink.
         /// </summary>
-        public void add_OnPlayError(_DLiveXEvents_OnPlayErrorEventHandler handler) {
+        public event _DLiveXEvents_OnPlayErrorEventHandler OnPlayError {
+        add {
+            _DLiveXEvents_OnPlayErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3455,7 +3691,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnPlayError sink equal to the handler and unadvises it.
         /// </summary>
-        public void remove_OnPlayError(_DLiveXEvents_OnPlayErrorEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnPlayErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3486,11 +3723,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnStopError through a separate connection.
         /// </summary>
-        public void add_OnStopError(_DLiveXEvents_OnStopErrorEventHandler handler) {
+        public event _DLiveXEvents_OnStopErrorEventHandler OnStopError {
+        add {
+            _DLiveXEvents_OnStopErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3511,7 +3751,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnStopError sink per call, in add order.
         /// </summary>
-        public void remove_OnStopError(_DLiveXEvents_OnStopErrorEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnStopErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3543,11 +3784,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnThreadExit with its own sink and cookie.
         /// </summary>
-        public void add_OnThreadExit(_DLiveXEvents_OnThreadExitEventHandler handler) {
+        public event _DLiveXEvents_OnThreadExitEventHandler OnThreadExit {
+        add {
+            _DLiveXEvents_OnThreadExitEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3569,7 +3813,8 @@ namespace LIVEXLib {
         /// Removes the first OnThreadExit sink matching the handler; with no sink left afterwards,
         /// the connection point is released.
         /// </summary>
-        public void remove_OnThreadExit(_DLiveXEvents_OnThreadExitEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnThreadExitEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3600,11 +3845,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnRButtonDown through a new advised sink.
         /// </summary>
-        public void add_OnRButtonDown(_DLiveXEvents_OnRButtonDownEventHandler handler) {
+        public event _DLiveXEvents_OnRButtonDownEventHandler OnRButtonDown {
+        add {
+            _DLiveXEvents_OnRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3625,7 +3873,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnRButtonDown sink equal to the handler.
         /// </summary>
-        public void remove_OnRButtonDown(_DLiveXEvents_OnRButtonDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3656,11 +3905,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnVideoLost with a separate sink.
         /// </summary>
-        public void add_OnVideoLost(_DLiveXEvents_OnVideoLostEventHandler handler) {
+        public event _DLiveXEvents_OnVideoLostEventHandler OnVideoLost {
+        add {
+            _DLiveXEvents_OnVideoLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3681,7 +3933,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnVideoLost sink matching the handler and ends its connection.
         /// </summary>
-        public void remove_OnVideoLost(_DLiveXEvents_OnVideoLostEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnVideoLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3713,11 +3966,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnCameraNotReady through its own connection.
         /// </summary>
-        public void add_OnCameraNotReady(_DLiveXEvents_OnCameraNotReadyEventHandler handler) {
+        public event _DLiveXEvents_OnCameraNotReadyEventHandler OnCameraNotReady {
+        add {
+            _DLiveXEvents_OnCameraNotReadyEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3738,7 +3994,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnCameraNotReady sink per call; no match leaves the list as it is.
         /// </summary>
-        public void remove_OnCameraNotReady(_DLiveXEvents_OnCameraNotReadyEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnCameraNotReadyEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3769,11 +4026,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnDBClick with a new sink and cookie.
         /// </summary>
-        public void add_OnDBClick(_DLiveXEvents_OnDBClickEventHandler handler) {
+        public event _DLiveXEvents_OnDBClickEventHandler OnDBClick {
+        add {
+            _DLiveXEvents_OnDBClickEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3794,7 +4054,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnDBClick sink equal to the handler.
         /// </summary>
-        public void remove_OnDBClick(_DLiveXEvents_OnDBClickEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnDBClickEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3825,11 +4086,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OutControlTime through a separate advised sink.
         /// </summary>
-        public void add_OutControlTime(_DLiveXEvents_OutControlTimeEventHandler handler) {
+        public event _DLiveXEvents_OutControlTimeEventHandler OutControlTime {
+        add {
+            _DLiveXEvents_OutControlTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3851,7 +4115,8 @@ namespace LIVEXLib {
         /// Removes one OutControlTime sink matching the handler; the last sink of any event also
         /// releases the connection point.
         /// </summary>
-        public void remove_OutControlTime(_DLiveXEvents_OutControlTimeEventHandler handler) {
+        remove {
+            _DLiveXEvents_OutControlTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3883,11 +4148,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnPTZTime with its own sink.
         /// </summary>
-        public void add_OnPTZTime(_DLiveXEvents_OnPTZTimeEventHandler handler) {
+        public event _DLiveXEvents_OnPTZTimeEventHandler OnPTZTime {
+        add {
+            _DLiveXEvents_OnPTZTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3908,7 +4176,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnPTZTime sink equal to the handler and unadvises its cookie.
         /// </summary>
-        public void remove_OnPTZTime(_DLiveXEvents_OnPTZTimeEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnPTZTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3939,11 +4208,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnSensorAlarm through a new connection.
         /// </summary>
-        public void add_OnSensorAlarm(_DLiveXEvents_OnSensorAlarmEventHandler handler) {
+        public event _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarm {
+        add {
+            _DLiveXEvents_OnSensorAlarmEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3964,7 +4236,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnSensorAlarm sink per call, the first in add order.
         /// </summary>
-        public void remove_OnSensorAlarm(_DLiveXEvents_OnSensorAlarmEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnSensorAlarmEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3995,11 +4268,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnReleasePTZ with a separate sink and cookie.
         /// </summary>
-        public void add_OnReleasePTZ(_DLiveXEvents_OnReleasePTZEventHandler handler) {
+        public event _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZ {
+        add {
+            _DLiveXEvents_OnReleasePTZEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4020,7 +4296,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnReleasePTZ sink matching the handler.
         /// </summary>
-        public void remove_OnReleasePTZ(_DLiveXEvents_OnReleasePTZEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnReleasePTZEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4029,7 +4306,7 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only sinks from add_OnReleasePTZ have this field set.
+                            // Only sinks from the OnReleasePTZ add accessor have this field set.
                             if (((sinkHelper.m_OnReleasePTZDelegate != null) 
                                         && sinkHelper.m_OnReleasePTZDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -4052,11 +4329,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnAudioError through its own advised sink.
         /// </summary>
-        public void add_OnAudioError(_DLiveXEvents_OnAudioErrorEventHandler handler) {
+        public event _DLiveXEvents_OnAudioErrorEventHandler OnAudioError {
+        add {
+            _DLiveXEvents_OnAudioErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4078,7 +4358,8 @@ namespace LIVEXLib {
         /// Removes one OnAudioError sink equal to the handler; other sinks keep the connection
         /// point.
         /// </summary>
-        public void remove_OnAudioError(_DLiveXEvents_OnAudioErrorEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnAudioErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4109,11 +4390,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnCntConnect with a new sink.
         /// </summary>
-        public void add_OnCntConnect(_DLiveXEvents_OnCntConnectEventHandler handler) {
+        public event _DLiveXEvents_OnCntConnectEventHandler OnCntConnect {
+        add {
+            _DLiveXEvents_OnCntConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4134,7 +4418,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnCntConnect sink matching the handler and ends its connection.
         /// </summary>
-        public void remove_OnCntConnect(_DLiveXEvents_OnCntConnectEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnCntConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4165,11 +4450,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnServerClose through a separate connection.
         /// </summary>
-        public void add_OnServerClose(_DLiveXEvents_OnServerCloseEventHandler handler) {
+        public event _DLiveXEvents_OnServerCloseEventHandler OnServerClose {
+        add {
+            _DLiveXEvents_OnServerCloseEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4190,7 +4478,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnServerClose sink per call; nothing happens when the list is null.
         /// </summary>
-        public void remove_OnServerClose(_DLiveXEvents_OnServerCloseEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnServerCloseEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4223,11 +4512,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnLoginFail with its own sink and cookie.
         /// </summary>
-        public void add_OnLoginFail(_DLiveXEvents_OnLoginFailEventHandler handler) {
+        public event _DLiveXEvents_OnLoginFailEventHandler OnLoginFail {
+        add {
+            _DLiveXEvents_OnLoginFailEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4248,7 +4540,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnLoginFail sink equal to the handler.
         /// </summary>
-        public void remove_OnLoginFail(_DLiveXEvents_OnLoginFailEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnLoginFailEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4279,11 +4572,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnChangeCamOK through a new advised sink.
         /// </summary>
-        public void add_OnChangeCamOK(_DLiveXEvents_OnChangeCamOKEventHandler handler) {
+        public event _DLiveXEvents_OnChangeCamOKEventHandler OnChangeCamOK {
+        add {
+            _DLiveXEvents_OnChangeCamOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4305,7 +4601,8 @@ namespace LIVEXLib {
         /// Removes one OnChangeCamOK sink matching the handler; the connection point goes only with
         /// the last sink.
         /// </summary>
-        public void remove_OnChangeCamOK(_DLiveXEvents_OnChangeCamOKEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnChangeCamOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4336,11 +4633,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnMotion with a separate sink.
         /// </summary>
-        public void add_OnMotion(_DLiveXEvents_OnMotionEventHandler handler) {
+        public event _DLiveXEvents_OnMotionEventHandler OnMotion {
+        add {
+            _DLiveXEvents_OnMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4361,7 +4661,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest OnMotion sink equal to the handler and unadvises it.
         /// </summary>
-        public void remove_OnMotion(_DLiveXEvents_OnMotionEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4393,11 +4694,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnGetPicture through its own connection.
         /// </summary>
-        public void add_OnGetPicture(_DLiveXEvents_OnGetPictureEventHandler handler) {
+        public event _DLiveXEvents_OnGetPictureEventHandler OnGetPicture {
+        add {
+            _DLiveXEvents_OnGetPictureEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4418,7 +4722,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnGetPicture sink per call, in add order.
         /// </summary>
-        public void remove_OnGetPicture(_DLiveXEvents_OnGetPictureEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnGetPictureEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4449,11 +4754,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnSvrCamMotion with a new sink and cookie.
         /// </summary>
-        public void add_OnSvrCamMotion(_DLiveXEvents_OnSvrCamMotionEventHandler handler) {
+        public event _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotion {
+        add {
+            _DLiveXEvents_OnSvrCamMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4474,7 +4782,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnSvrCamMotion sink matching the handler.
         /// </summary>
-        public void remove_OnSvrCamMotion(_DLiveXEvents_OnSvrCamMotionEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnSvrCamMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4505,11 +4814,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnIOEvent through a separate advised sink.
         /// </summary>
-        public void add_OnIOEvent(_DLiveXEvents_OnIOEventEventHandler handler) {
+        public event _DLiveXEvents_OnIOEventEventHandler OnIOEvent {
+        add {
+            _DLiveXEvents_OnIOEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4530,7 +4842,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one OnIOEvent sink equal to the handler; other events' sinks are left in place.
         /// </summary>
-        public void remove_OnIOEvent(_DLiveXEvents_OnIOEventEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnIOEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4562,11 +4875,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to CountDown with its own sink.
         /// </summary>
-        public void add_CountDown(_DLiveXEvents_CountDownEventHandler handler) {
+        public event _DLiveXEvents_CountDownEventHandler CountDown {
+        add {
+            _DLiveXEvents_CountDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4587,7 +4903,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest CountDown sink matching the handler and ends its connection.
         /// </summary>
-        public void remove_CountDown(_DLiveXEvents_CountDownEventHandler handler) {
+        remove {
+            _DLiveXEvents_CountDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4618,11 +4935,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to TooManyUsers through a new connection.
         /// </summary>
-        public void add_TooManyUsers(_DLiveXEvents_TooManyUsersEventHandler handler) {
+        public event _DLiveXEvents_TooManyUsersEventHandler TooManyUsers {
+        add {
+            _DLiveXEvents_TooManyUsersEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4643,7 +4963,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one TooManyUsers sink per call; a handler that was never added changes nothing.
         /// </summary>
-        public void remove_TooManyUsers(_DLiveXEvents_TooManyUsersEventHandler handler) {
+        remove {
+            _DLiveXEvents_TooManyUsersEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4674,11 +4995,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnGuestTimeOut with a separate sink and cookie.
         /// </summary>
-        public void add_OnGuestTimeOut(_DLiveXEvents_OnGuestTimeOutEventHandler handler) {
+        public event _DLiveXEvents_OnGuestTimeOutEventHandler OnGuestTimeOut {
+        add {
+            _DLiveXEvents_OnGuestTimeOutEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4699,7 +5023,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the first OnGuestTimeOut sink equal to the handler.
         /// </summary>
-        public void remove_OnGuestTimeOut(_DLiveXEvents_OnGuestTimeOutEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnGuestTimeOutEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4731,11 +5056,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to OnInvalidVersion through its own advised sink.
         /// </summary>
-        public void add_OnInvalidVersion(_DLiveXEvents_OnInvalidVersionEventHandler handler) {
+        public event _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersion {
+        add {
+            _DLiveXEvents_OnInvalidVersionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4757,7 +5085,8 @@ namespace LIVEXLib {
         /// Removes one OnInvalidVersion sink matching the handler; the last sink of any event also
         /// releases the connection point.
         /// </summary>
-        public void remove_OnInvalidVersion(_DLiveXEvents_OnInvalidVersionEventHandler handler) {
+        remove {
+            _DLiveXEvents_OnInvalidVersionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4788,11 +5117,14 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to UpdateHTMLTitle with a new sink.
         /// </summary>
-        public void add_UpdateHTMLTitle(_DLiveXEvents_UpdateHTMLTitleEventHandler handler) {
+        public event _DLiveXEvents_UpdateHTMLTitleEventHandler UpdateHTMLTitle {
+        add {
+            _DLiveXEvents_UpdateHTMLTitleEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4813,7 +5145,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes the earliest UpdateHTMLTitle sink equal to the handler and unadvises its cookie.
         /// </summary>
-        public void remove_UpdateHTMLTitle(_DLiveXEvents_UpdateHTMLTitleEventHandler handler) {
+        remove {
+            _DLiveXEvents_UpdateHTMLTitleEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4844,12 +5177,15 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Subscribes a handler to DataCallback through a separate connection; it uses a different
         /// field from CompressDataCallback.
         /// </summary>
-        public void add_DataCallback(_DLiveXEvents_DataCallbackEventHandler handler) {
+        public event _DLiveXEvents_DataCallbackEventHandler DataCallback {
+        add {
+            _DLiveXEvents_DataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4870,7 +5206,8 @@ namespace LIVEXLib {
         /// <summary>
         /// Removes one DataCallback sink per call; CompressDataCallback sinks are not matched here.
         /// </summary>
-        public void remove_DataCallback(_DLiveXEvents_DataCallbackEventHandler handler) {
+        remove {
+            _DLiveXEvents_DataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4879,7 +5216,7 @@ namespace LIVEXLib {
                     if ((0 < cnt)) {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                            // Only helpers from add_DataCallback have this field set.
+                            // Only helpers from the DataCallback add accessor have this field set.
                             if (((sinkHelper.m_DataCallbackDelegate != null) 
                                         && sinkHelper.m_DataCallbackDelegate.Equals(handler))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
@@ -4902,6 +5239,7 @@ namespace LIVEXLib {
                 System.Threading.Monitor.Exit(this);
             }
         }
+        }
         
         /// <summary>
         /// Stores the container only; no connection point is looked up until the first add. The
@@ -4910,6 +5248,45 @@ namespace LIVEXLib {
         /// </summary>
         public _DLiveXEvents_EventProvider(object container) {
             m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Unadvises every sink still listed, in add order, then releases the connection point and
+        /// nulls both fields, as the last remove does; a second call finds nothing to do. The
+        /// release and the nulling run even if an Unadvise throws, and the exception then leaves
+        /// through the finally.
+        /// </summary>
+        private void Cleanup() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    try {
+                        foreach (_DLiveXEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                    }
+                    finally {
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        /// <summary>
+        /// Runs Cleanup for a provider that was never disposed. A finalizer must not throw, so a
+        /// failure there, for example from a control that is already gone, is ignored.
+        /// </summary>
+        ~_DLiveXEvents_EventProvider() {
+            try {
+                this.Cleanup();
+            }
+            catch (Exception) {
+            }
         }
         
         /// <summary>
