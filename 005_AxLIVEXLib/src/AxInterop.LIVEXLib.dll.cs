@@ -644,5 +644,14 @@ namespace AxLIVEXLib {
     public delegate void _DLiveXEvents_v82CamMonitorEventHandler(object sender, _DLiveXEvents_v82CamMonitorEvent e);
     public delegate void _DLiveXEvents_v82CurrentImageSizeEventHandler(object sender, _DLiveXEvents_v82CurrentImageSizeEvent e);
     public delegate void _DLiveXEvents_v82ExtraEventEventHandler(object sender, _DLiveXEvents_v82ExtraEventEvent e);
+    public delegate void _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler(object sender, _DLiveXEvents_v82GUIWindowSizeUpdateEvent e);
+    public delegate void _DLiveXEvents_v82ImgDefogStatusEventHandler(object sender, _DLiveXEvents_v82ImgDefogStatusEvent e);
+    public delegate void _DLiveXEvents_v82ImgStabilizerStatusEventHandler(object sender, _DLiveXEvents_v82ImgStabilizerStatusEvent e);
+    public delegate void _DLiveXEvents_v82InPinStatusUpdateEventHandler(object sender, _DLiveXEvents_v82InPinStatusUpdateEvent e);
+    public delegate void _DLiveXEvents_v82IntruderEventHandler(object sender, _DLiveXEvents_v82IntruderEvent e);
+    public delegate void _DLiveXEvents_v82ObjectLostEventHandler(object sender, _DLiveXEvents_v82ObjectLostEvent e);
+    public delegate void _DLiveXEvents_v82OutPinStatusUpdateEventHandler(object sender, _DLiveXEvents_v82OutPinStatusUpdateEvent e);
+    public delegate void _DLiveXEvents_v82SVRCfgChangedEventHandler(object sender, _DLiveXEvents_v82SVRCfgChangedEvent e);
+    public delegate void _DLiveXEvents_v82SuspiciousEventHandler(object sender, _DLiveXEvents_v82SuspiciousEvent e);
     #endregion
 }
