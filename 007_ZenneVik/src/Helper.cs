@@ -77,7 +77,7 @@ namespace ZenneVik
       try
       {
         System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
-        System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient("smtp.gmail.com");
+        System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient(Properties.Settings.Default.SmtpHost);
 
         mail.From = new System.Net.Mail.MailAddress("resend@mailer.example");
         mail.To.Add("feedback@mailer.example");
@@ -213,7 +213,7 @@ namespace ZenneVik
     /// <returns></returns>
     public static HostsSettings GetHostSettingsFromDB()
     {
-      string connStr = "Network Address=10.0.1.5;";
+      string connStr = Properties.Settings.Default.GuardsConnectionString;
       MySqlConnection conn = new MySqlConnection(connStr);
       DataSet ds = new DataSet();
       string query = "SELECT guard, ip_address_support, active, ports FROM guards ORDER BY guard ASC; ";
@@ -237,6 +237,7 @@ namespace ZenneVik
 
       HostsSettings stgs = new HostsSettings();
       stgs.LstServersGroup = new List<ListServersGroup>();
+      stgs.LstIPCamsGroup = new List<ListIPServersGroup>();
 
       ListServersGroup lstgroup = new ListServersGroup();
       lstgroup.ServerName = "Guards";

@@ -7,7 +7,6 @@ using System.Timers;
 using System.Windows.Forms;
 using System.IO.Pipes;
 using System.Security.Principal;
-using ZenneVikSupport;
 
 namespace ZenneVik
 {

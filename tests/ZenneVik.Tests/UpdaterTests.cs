@@ -1,10 +1,12 @@
 using System.IO;
 using System.Reflection;
 using Xunit;
-using ZenneVik.Updater;
 
 namespace ZenneVik.Tests
 {
+    // Inside the namespace, so that ProductInfo is the updater's and not ZenneVik's.
+    using ZenneVik.Updater;
+
     public class UpdateListTests
     {
         [Fact]

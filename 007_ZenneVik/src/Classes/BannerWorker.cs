@@ -53,7 +53,7 @@ namespace ZenneVik.Classes
         /// <summary>
         /// Хоста, който съдържа конфигурационния файл за банерите
         /// </summary>
-        readonly string bannerXMLAddr = "http://banners.example/updates/banners.xml";
+        string bannerXMLAddr { get { return Properties.Settings.Default.BannerListUrl; } }
 
         /// <summary>
         /// Обект съдържащ данни за множеството банери

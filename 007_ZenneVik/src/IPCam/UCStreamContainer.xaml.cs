@@ -1689,9 +1689,9 @@ namespace ZenneVik.IPCam
             // only from the selected camera's ActiveX right-click. The two sleeps hold the UI
             // thread for about 1.5 seconds.
             this.Cursor = Cursors.Wait;
-            ((((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).StopX());
+            (((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).StopX();
             Thread.Sleep(1000);
-            ((((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).PlayX());
+            (((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).PlayX();
             System.Threading.Thread.Sleep(500);
             this.Cursor = Cursors.Arrow;
         }

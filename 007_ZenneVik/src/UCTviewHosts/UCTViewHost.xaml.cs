@@ -1,5 +1,3 @@
-using ZenneVik.UCTxPlayers;
-
 using System.Windows;
 using System.Windows.Forms.Integration;
 

@@ -12,7 +12,6 @@ using System.Windows.Threading;
 using System.ComponentModel.Design;
 
 using ZenneVik;
-using ZenneVik.Common;
 using ZalreVia.MultiLanguage;
 
 namespace ZenneVik.UCTviewHosts
@@ -482,8 +481,8 @@ namespace ZenneVik.UCTviewHosts
 
                 item = new GroupTreeItem(newGroup.ServerName, newGroup, root);
             }
-            // The new group is added to the tree without a placeholder child, and the settings are
-            // not serialized here.
+            // The new group is added to the tree without a placeholder child.
+            hsett.Serialize();
             root.Childs.Add(item);
         }
 

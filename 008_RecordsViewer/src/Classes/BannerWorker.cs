@@ -10,6 +10,7 @@ using System.Windows.Controls.Primitives;
 using System.IO;
 using System.ComponentModel;
 using RecordsViewer.Classes;
+using ZenneVik.Classes;
 using System.Net;
 
 
@@ -41,7 +42,7 @@ namespace RecordsViewer.Classes
 
         private BannerSettings bannerSettings;
         private bool isInstance = true;
-        private readonly string bannerXMLAddr = "http://banners.example/updates/banners.xml";
+        private string bannerXMLAddr { get { return Properties.Settings.Default.BannerListUrl; } }
         private bool isRunning = false;
         private bool isFirstTime;
         public bool isPaused = false;
@@ -247,42 +248,6 @@ namespace RecordsViewer.Classes
             }
 
             return true;
-        }
-    }
-
-    [Serializable()]
-    public class BannerSingle
-    {
-        private string _banner;
-        [System.Xml.Serialization.XmlElement("URL")]
-        public string bannerUrl
-        {
-            get { return _banner; }
-            set { _banner = value; }
-        }
-
-        private int _coeff;
-        [System.Xml.Serialization.XmlAttribute("Seconds")]
-        public int Coeff
-        {
-            get { return _coeff; }
-            set { _coeff = value; }
-        }
-
-        private string _description;
-        [System.Xml.Serialization.XmlAttribute()]
-        public string Description
-        {
-            get { return _description; }
-            set { _description = value; }
-        }
-
-        private bool _isEnabled;
-        [System.Xml.Serialization.XmlAttribute("Active")]
-        public bool IsEnabled 
-        {
-            get { return _isEnabled; }
-            set { _isEnabled = value; }
         }
     }
 }

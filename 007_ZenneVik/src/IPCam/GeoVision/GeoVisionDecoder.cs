@@ -5,8 +5,6 @@ using System.Windows;
 using System.ComponentModel;
 using System.Windows.Controls;
 using ZenneVik.IPCam.MJPEG;
-using ZenneVik.IPCam.Axis;
-using ZenneVik.CameraDetector;
 using System.Windows.Forms.Integration;
 using System.IO;
 using System.Text;
