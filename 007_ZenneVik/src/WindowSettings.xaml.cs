@@ -34,6 +34,10 @@ namespace ZenneVik
         public WindowSettings ()
             {
             InitializeComponent ();
+            // The items follow the enum order, as Execute's casts require.
+            cBoxResolutions.ItemsSource = Enum.GetValues (typeof (ClientResolutionModes));
+            cBoxLayout.ItemsSource = Enum.GetValues (typeof (CamsLayoutView));
+            cbLang.ItemsSource = ZalreVia.MultiLanguage.MultiLanguageProvider.Instance.Languages;
             // Removing before adding keeps the handler attached only once, so the notice is never
             // wired twice.
             cbLang.SelectionChanged -= new SelectionChangedEventHandler (cbLang_SelectionChanged);
@@ -54,6 +58,9 @@ namespace ZenneVik
                 // follow the enum order.
                 cBoxResolutions.SelectedIndex = (int)appSett.SelResolution;
                 cBoxLayout.SelectedIndex = (int)appSett.Layout;                
+                // Selecting the stored language is no change, so the notice stays hidden.
+                cbLang.SelectedItem = (cbLang.ItemsSource as System.Collections.Generic.List<System.Globalization.CultureInfo>).Find (c => string.Equals (c.Name, appSett.Lang, StringComparison.InvariantCultureIgnoreCase));
+                lblLangNotification.Visibility = Visibility.Hidden;
 
                 switch (appSett.TimeoutInSecs)
                     {
