@@ -32,7 +32,7 @@ namespace ZenneVik.IPCam.MJPEG {
         private int camModel;
         private object userData;
         private string errorMsg;
-        private RunningMode runMode = RunningMode.Stopped;
+        private volatile RunningMode runMode = RunningMode.Stopped;
         private int framesReceived;
         private int bytesReceived;
 
