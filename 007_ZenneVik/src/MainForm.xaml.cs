@@ -39,7 +39,6 @@ namespace ZenneVik
         HostsSettings hosts;
         List<IVideoSource> lstCams = new List<IVideoSource>();
         RadioPlayer radio = new RadioPlayer();
-        bool isCamSelected = false;
         #endregion
 
         #region Constructor
@@ -66,7 +65,7 @@ namespace ZenneVik
 
             radio.CannotPlay += new RadioPlayer.CannotPlayEventHandller(radio_CannotPlay);
             radio.Volume = appSettings.RadioVolume;
-            if (radio.InitAudio() && appSettings.IsRadioAutoStart)
+            if (appSettings.IsRadioAutoStart && radio.InitAudio())
                 radio.PlayMusic(Properties.Settings.Default.RadioStreamUrl);
 
             BannerWorker.Instance.OnBannerFound += new DelegateBannerURLAddress(BannerWorker_OnBannerFound);
@@ -81,9 +80,17 @@ namespace ZenneVik
 
         private void setResolution()
         {
+            // The stored sizes are the client area's and its panels'; the grid takes its own size
+            // from ClientResCoeff and the right panel the width it leaves.
             ClientResolution res = appSettings.LstResolutions[appSettings.SelectedResolution];
-            Width = res.ClientWidth;
-            Height = res.ClientHeight;
+            panelMain.Width = res.ClientWidth;
+            panelMain.Height = res.ClientHeight;
+            panelTop.Height = res.TopPanel;
+            statusBar.Height = res.BottomPanel;
+            ucTreeHosts.Height = res.RightPanelTviewHeight;
+            foreach (FrameworkElement button in panelTop.Children)
+                button.Width = button.Height = res.ButtonDims;
+            SizeToContent = SizeToContent.WidthAndHeight;
         }
 
         #region Hosts
@@ -135,13 +142,13 @@ namespace ZenneVik
             GroupTreeItem group = ucTreeHosts.SelectedItem as GroupTreeItem;
             if (host != null && host.HostType is ListServersGroup)
             {
-                ListServersGroup result = new WAddEditMultihost(getText("codeEditMHost")).Execute(host.HostType as ListServersGroup);
+                ListServersGroup result = new WAddEditMultihost(getText("codeEditMHost")) { Owner = this }.Execute(host.HostType as ListServersGroup);
                 if (result == null) return;
                 hosts.LstServersGroup[hosts.LstServersGroup.IndexOf(host.HostType as ListServersGroup)] = result;
             }
             else if (host != null)
             {
-                AddEditServerResult result = new WAddEditServer(getText("codeEditAddr")).Execute(host, hosts);
+                AddEditServerResult result = new WAddEditServer(getText("codeEditAddr")) { Owner = this }.Execute(host, hosts);
                 if (result == null) return;
                 object groupType = (host.Parent as GroupTreeItem).GroupType;
                 if (groupType is ListServersGroup)
@@ -158,7 +165,7 @@ namespace ZenneVik
             else if (group != null && group.GroupType is ListIPServersGroup)
             {
                 // The dialog edits the group object itself.
-                new WEditGroup(getText("codeEditGroup")).Execute(group);
+                new WEditGroup(getText("codeEditGroup")) { Owner = this }.Execute(group);
             }
             else
                 return;
@@ -169,7 +176,7 @@ namespace ZenneVik
 
         private void RCNewHost_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            AddEditServerResult result = new WAddEditServer(getText("codeAddAddr")).Execute(null, hosts);
+            AddEditServerResult result = new WAddEditServer(getText("codeAddAddr")) { Owner = this }.Execute(null, hosts);
             if (result == null) return;
             if (result.SSSettings is SingleServerSettings)
                 hosts.LstServersGroup.First(g => !g.IsMultiHost && g.ServerName == result.GroupName).LstServers.Add(result.SSSettings as SingleServerSettings);
@@ -181,7 +188,7 @@ namespace ZenneVik
 
         private void RCNewMHost_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            ListServersGroup result = new WAddEditMultihost(getText("codeAddMHost")).Execute(null);
+            ListServersGroup result = new WAddEditMultihost(getText("codeAddMHost")) { Owner = this }.Execute(null);
             if (result == null) return;
             hosts.LstServersGroup.Add(result);
             hosts.Serialize();
@@ -190,7 +197,7 @@ namespace ZenneVik
 
         private void RCJumpWLaunch_Executed(object sender, ExecutedRoutedEventArgs e)
         {
-            if (!new WJumpToServer().Execute(hosts)) return;
+            if (!new WJumpToServer() { Owner = this }.Execute(hosts)) return;
             ListServersGroup group = hosts.LstServersGroup[hosts.SelectedServerGroup];
             ucTreeHosts.SelectTreeItem(new string[] { group.ServerName, group.LstServers[hosts.SelectedServer].SrvName });
         }
@@ -210,8 +217,6 @@ namespace ZenneVik
 
         private void ucStreams_StreamSelected(object sender, StreamSelectedArgs e)
         {
-            // A camera type comes only with a selected camera; a layout reports its caption alone.
-            isCamSelected = !string.IsNullOrEmpty(e.CamType);
             lblStatus.Content = e.CamInfo;
         }
 
@@ -222,9 +227,9 @@ namespace ZenneVik
 
         private bool checkCamSelected()
         {
-            if (!isCamSelected)
+            if (!ucStreams.IsCamSelected)
                 MessageBox.Show(this, getText("codeErrMsgNoCamChosen"), getText("codeError"), MessageBoxButton.OK, MessageBoxImage.Information);
-            return isCamSelected;
+            return ucStreams.IsCamSelected;
         }
 
         private void tbtnPlay_Click(object sender, RoutedEventArgs e)
@@ -270,13 +275,14 @@ namespace ZenneVik
 
         private void tbtnSnapshot_Click(object sender, RoutedEventArgs e)
         {
-            if (checkCamSelected()) new WSaveSnapshot().Execute(ucStreams.GetSnapshot());
+            if (checkCamSelected()) new WSaveSnapshot() { Owner = this }.Execute(ucStreams.GetSnapshot());
         }
 
         private void tbtnFullScreen_Click(object sender, RoutedEventArgs e)
         {
             if (lstCams.Count == 0) return;
             panelTop.Visibility = statusBar.Visibility = panelRight.Visibility = Visibility.Collapsed;
+            panelMain.Width = panelMain.Height = double.NaN;
             WindowStyle = WindowStyle.None;
             WindowState = WindowState.Maximized;
             ucStreams.ToggleFullScreen(true);
@@ -290,6 +296,7 @@ namespace ZenneVik
             ucStreams.GridDisplayMode = GridDisplayMode.Windowed;
             WindowState = WindowState.Normal;
             WindowStyle = WindowStyle.SingleBorderWindow;
+            setResolution();
             panelTop.Visibility = statusBar.Visibility = panelRight.Visibility = Visibility.Visible;
             ucStreams.ToggleFullScreen(false);
         }
@@ -340,7 +347,7 @@ namespace ZenneVik
         private void tbtnReport_Click(object sender, RoutedEventArgs e)
         {
             string msg, addr;
-            if (!new WReportForm().Execute(out msg, out addr)) return;
+            if (!new WReportForm() { Owner = this }.Execute(out msg, out addr)) return;
 
             HostTreeItem host = ucTreeHosts.SelectedItem as HostTreeItem;
             SingleServerSettings server = host == null ? null : host.HostType as SingleServerSettings;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
@@ -36,7 +37,8 @@ namespace ZenneVik
             InitializeComponent ();
             // The items follow the enum order, as Execute's casts require.
             cBoxResolutions.ItemsSource = Enum.GetValues (typeof (ClientResolutionModes));
-            cBoxLayout.ItemsSource = Enum.GetValues (typeof (CamsLayoutView));
+            // ModeFullScreen, the last value, is no grid layout.
+            cBoxLayout.ItemsSource = Enum.GetValues (typeof (CamsLayoutView)).Cast<CamsLayoutView> ().Take ((int)CamsLayoutView.ModeFullScreen);
             cbLang.ItemsSource = ZalreVia.MultiLanguage.MultiLanguageProvider.Instance.Languages;
             // Removing before adding keeps the handler attached only once, so the notice is never
             // wired twice.

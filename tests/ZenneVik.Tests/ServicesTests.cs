@@ -10,12 +10,14 @@ using MySql.Data.MySqlClient;
 using Xunit;
 using ZalreVia.MultiLanguage;
 using ZenneVik.Classes;
+using ZenneVik.IPCam;
+using ZenneVik.IPCam.MJPEG;
 
 namespace ZenneVik.Tests
 {
     /// <summary>
-    /// A one-request HTTP server on 127.0.0.1 for the radio and banner tests. Closed tells when the
-    /// client has closed the connection after the whole body was sent.
+    /// A one-request HTTP server on 127.0.0.1 for the radio, banner and camera tests. Closed tells
+    /// when the client has closed the connection after the whole body was sent.
     /// </summary>
     public class LocalHttpServer
     {
@@ -23,7 +25,7 @@ namespace ZenneVik.Tests
         public readonly ManualResetEvent Closed = new ManualResetEvent(false);
         public string RequestLine;
 
-        public LocalHttpServer(string contentType, byte[] body)
+        public LocalHttpServer(string contentType, byte[] body, string status = "200 OK")
         {
             listener.Start();
             new Thread(() =>
@@ -34,7 +36,7 @@ namespace ZenneVik.Tests
                     StreamReader reader = new StreamReader(stream, Encoding.ASCII);
                     RequestLine = reader.ReadLine();
                     while (reader.ReadLine() != string.Empty) { }
-                    byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length + "\r\n\r\n");
+                    byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 " + status + "\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length + "\r\n\r\n");
                     stream.Write(head, 0, head.Length);
                     stream.Write(body, 0, body.Length);
                     try { while (stream.Read(new byte[256], 0, 256) > 0) { } } catch (IOException) { }
@@ -162,6 +164,72 @@ namespace ZenneVik.Tests
 
             Assert.True(raised.WaitOne(10000));
             Assert.Equal("No connection to the radio server.", error);
+        }
+    }
+
+    /// <summary>
+    /// No FrameReady handler is attached: only the bitmaps it gets need WPF.
+    /// </summary>
+    [Collection("Language")]
+    public class MjpegDecoderTests
+    {
+        private static MjpegDecoder cameraAt(string url)
+        {
+            MultiLanguageProvider.Instance.Start(new ContextProvider4Viewer(), "en-US");
+            MjpegDecoder config = new MjpegDecoder() { Name = "Gate", Address = url, UserName = "guard", Password = "secret" };
+            SingleIPCamDescription cam = new SingleIPCamDescription() { CamBrand = CameraBrand.OTHER, Stream = StreamType.MJPEG, Description = config.SerializeConfiguration() };
+            // As SingleIPCamDescription.GetVideoSource does it; GeoVisionDecoder, which it also names,
+            // holds a WPF host that can't load here.
+            MjpegDecoder decoder = new MjpegDecoder();
+            decoder.DeSerializeConfiguration(cam);
+            return decoder;
+        }
+
+        private static byte[] jpeg(int length)
+        {
+            byte[] frame = Enumerable.Range(0, length).Select(i => (byte)(i % 200)).ToArray();
+            frame[0] = 0xFF; frame[1] = 0xD8; frame[length - 2] = 0xFF; frame[length - 1] = 0xD9;
+            return frame;
+        }
+
+        [Fact]
+        public void Start_CountsEveryFrameOfTheStream()
+        {
+            // The last frame is longer than one read of the decoder.
+            byte[][] frames = { jpeg(10), jpeg(3000), jpeg(70000) };
+            MemoryStream body = new MemoryStream();
+            foreach (byte[] frame in frames)
+            {
+                byte[] head = Encoding.ASCII.GetBytes("--frame\r\nContent-Type: image/jpeg\r\nContent-Length: " + frame.Length + "\r\n\r\n");
+                body.Write(head, 0, head.Length);
+                body.Write(frame, 0, frame.Length);
+                body.Write(new byte[] { 13, 10 }, 0, 2);
+            }
+            LocalHttpServer server = new LocalHttpServer("multipart/x-mixed-replace; boundary=frame", body.ToArray());
+            MjpegDecoder decoder = cameraAt(server.Url("/video.mjpg"));
+
+            decoder.Start();
+            // The reading thread ends with the stream.
+            decoder.WaitForStop();
+
+            Assert.Equal("GET /video.mjpg HTTP/1.1", server.RequestLine);
+            Assert.Equal(3, decoder.FramesReceived);
+            Assert.Equal(frames.Sum(f => f.Length), decoder.BytesReceived);
+            Assert.Equal(RunningMode.Disconnected, decoder.RunMode);
+            Assert.Equal("No connection.", decoder.ErrorMsg);
+        }
+
+        [Fact]
+        public void Start_RefusedByTheCamera_GivesTheCredentialsMessage()
+        {
+            LocalHttpServer server = new LocalHttpServer("text/plain", new byte[0], "401 Unauthorized");
+            MjpegDecoder decoder = cameraAt(server.Url("/video.mjpg"));
+
+            decoder.Start();
+            decoder.WaitForStop();
+
+            Assert.Equal(0, decoder.FramesReceived);
+            Assert.Equal("Check your credentials.", decoder.ErrorMsg);
         }
     }
 

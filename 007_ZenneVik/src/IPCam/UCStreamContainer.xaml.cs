@@ -114,6 +114,11 @@ namespace ZenneVik.IPCam
                 } 
             }
         }
+
+        internal bool IsCamSelected
+        {
+            get { return selCamIndex > -1; }
+        }
         #endregion
 
         #region FPS
@@ -425,6 +430,7 @@ namespace ZenneVik.IPCam
         public void Stop()
         {
             StopTimerFPS();
+            SelCamIndex = -1;
             if (lstCams != null)
             {
                 foreach (IVideoSource camStreamItem in lstCams)
@@ -494,6 +500,8 @@ namespace ZenneVik.IPCam
             }
             else if (lstImages.Count > count)
             {
+                // A selected camera past count is stopped with its tile, so it is no longer selected.
+                if (selCamIndex >= count) SelCamIndex = -1;
                 for (int i = count; i < lstImages.Count; i++)
                 {
                     // Removing a newly built delegate works because delegates compare equal by

@@ -292,7 +292,11 @@ namespace ZenneVik.UCTviewHosts
        #region MenuItem
         private void tvmiEdit_Click(object sender, RoutedEventArgs e)
         {
-            TreeItemEditFire();
+            // A DVR group's only own property is its name, so Edit renames it.
+            if (selectedItem is GroupTreeItem && (selectedItem as GroupTreeItem).GroupType is ListServersGroup)
+                tvmiRename_Click(sender, e);
+            else
+                TreeItemEditFire();
         }
 
         private void tvmiConnect_Click(object sender, RoutedEventArgs e)
@@ -373,6 +377,7 @@ namespace ZenneVik.UCTviewHosts
 
                 string title = MultiLanguageProvider.Instance.GetValue("MainWindow", "codeEditGroup");
                 WAddNewGroup wAddNew = new WAddNewGroup(title);
+                wAddNew.Owner = Window.GetWindow(this);
                 WAddNewGroupResult result = wAddNew.Execute(msg);
 
                 // An empty or null name leaves the group unchanged.
@@ -457,6 +462,7 @@ namespace ZenneVik.UCTviewHosts
         {
             string title = MultiLanguageProvider.Instance.GetValue("MainWindow", "codeAddNewGr");
             WAddNewGroup wAddNew = new WAddNewGroup(title);
+            wAddNew.Owner = Window.GetWindow(this);
             WAddNewGroupResult result = wAddNew.Execute(string.Empty);
             GroupTreeItem item = null;
             if (string.IsNullOrEmpty(result.GroupName)) return;
