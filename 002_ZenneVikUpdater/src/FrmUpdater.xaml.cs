@@ -27,7 +27,7 @@ namespace ZenneVik.Updater
             if (null != App.mArgs)
                 isLoader = App.mArgs[0] == "1";
             // prodInfo must be loaded before the worker starts, because on_Finished reads
-            // ProductFilesFolder from it.
+            // ProductInstallFolder from it.
             prodInfo = ProductInfo.DeSerialize();
 
             UpdaterWorker worker = new UpdaterWorker();
@@ -107,7 +107,7 @@ namespace ZenneVik.Updater
                     {
                         // Any exception from Process.Start, not only a missing file, reaches the
                         // catch below.
-                        Process.Start(System.IO.Path.Combine(prodInfo.ProductFilesFolder, "zennevik.exe"));
+                        Process.Start(System.IO.Path.Combine(prodInfo.ProductInstallFolder, "zennevik.exe"));
                         Thread.Sleep(2000);
                     }
                 }

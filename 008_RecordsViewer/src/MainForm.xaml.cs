@@ -239,6 +239,11 @@ namespace RecordsViewer
             lblStatus.Content = getText("codeErrFileNotExist");
         }
 
+        private void axRPBX_OnGetListFail(object sender, EventArgs e)
+        {
+            showMessage("codeErrConnectionLong");
+        }
+
         private RecordItem getChosenRecord()
         {
             if (!isConnected)
