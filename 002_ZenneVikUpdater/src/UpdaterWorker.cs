@@ -89,7 +89,7 @@ namespace ZenneVik.Updater
             }
         }
 
-        public void ExtractMsiPackage(string sourceLocation, string targetLocation, string targetFile)
+        public bool ExtractMsiPackage(string sourceLocation, string targetLocation, string targetFile)
         {
             string cmdArgs = string.Empty;
 
@@ -98,24 +98,22 @@ namespace ZenneVik.Updater
             {
                 cmdArgs = string.Format("/a \"{0}\" /passive TARGETDIR=\"{1}\" REINSTALLMODE=amus", sourceLocation, targetLocation);
 
-                Process p = Process.Start("msiexec", cmdArgs);
-
-
-                p.WaitForExit();
+                using (Process p = Process.Start("msiexec", cmdArgs))
+                    p.WaitForExit();
 
 
 
                 System.Threading.Thread.Sleep(100);
 
-                Process p2 = Process.Start(targetFile);
-
-                p.WaitForExit();
+                using (Process p2 = Process.Start(targetFile))
+                    p2.WaitForExit();
             }
             catch (Exception ex)
             {
+                return false;
             }
 
-
+            return true;
         }
 
 
@@ -177,7 +175,10 @@ namespace ZenneVik.Updater
                         string targetFile = Path.Combine(updateInfo.UpdateUrl[i].Dst, @"GeoOCX\OCXloader");
 
                         
-                        ExtractMsiPackage(sourceLocation, targetLocation, targetFile);
+                        if (!ExtractMsiPackage(sourceLocation, targetLocation, targetFile))
+                        {
+                            return false;
+                        }
 
                     }
 

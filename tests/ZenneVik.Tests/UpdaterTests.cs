@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 namespace ZenneVik.Tests
@@ -68,6 +69,21 @@ namespace ZenneVik.Tests
 
             Assert.False(File.Exists(source));
             Assert.Equal("new", File.ReadAllText(target));
+        }
+    }
+
+    public class ApplyDownloadsTests
+    {
+        [Fact]
+        public void ApplyDownloads_WhenTheInstallerDoesNotStart_Fails()
+        {
+            // A compressed entry is installed with msiexec, which this machine doesn't have.
+            UpdaterWorker worker = new UpdaterWorker();
+            Update update = new Update() { Version = "1.2.3", UpdateUrl = new[] { new UpdateUrl() { Compressed = true, Dst = "[docnsett]\\GeoOCX", LocalTmpDest = Path.Combine(Path.GetTempPath(), "ocx.msi") } } };
+            BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(UpdaterWorker).GetField("updateInfo", hidden).SetValue(worker, update);
+
+            Assert.False((bool)typeof(UpdaterWorker).GetMethod("applyDownloads", hidden).Invoke(worker, null));
         }
     }
 
