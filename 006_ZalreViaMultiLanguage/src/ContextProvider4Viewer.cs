@@ -433,7 +433,7 @@ namespace ZalreVia.MultiLanguage
             entryMain.LanguageTexts.Add(new LanguageText() { LanguageCode = "bg", Value = "Файлът updater.exe не бе намерен." });
             CategoryMain.LanguageEntries.Add(entryMain);
             entryMain = new LanguageEntry("codeErrSaving");
-            entryMain.LanguageTexts.Add(new LanguageText() { LanguageCode = "en", Value = "Възникна проблем със записването на данните." });
+            entryMain.LanguageTexts.Add(new LanguageText() { LanguageCode = "en", Value = "An error occurred while saving data." });
             entryMain.LanguageTexts.Add(new LanguageText() { LanguageCode = "bg", Value = "Възникна проблем със записването на данните." });
             CategoryMain.LanguageEntries.Add(entryMain);
             entryMain = new LanguageEntry("codeErrReading");

@@ -52,17 +52,15 @@ namespace ZalreVia.MultiLanguage
                 // Throws if the target is not a FrameworkElement, for example inside a template or
                 // style setter, and the fallback text is returned instead.
                 _targetObject = (FrameworkElement)provider.TargetObject;
-                // Unloaded is used to unregister from the provider, since it holds this extension
-                // as a listener and would keep the element alive.
-                _targetObject.Unloaded += new RoutedEventHandler(_targetObject_Unloaded);
+                // Loaded registers with the provider and Unloaded unregisters, since the provider
+                // holds this extension as a listener and would keep the element alive; an element
+                // loaded again registers again.
+                _targetObject.Loaded += new RoutedEventHandler(_targetObject_Loaded);
 
                 DependencyProperty dp = (DependencyProperty)provider.TargetProperty;
                 // Looked up by the dependency property's name; if no CLR property of that name
                 // exists, this is null and later culture updates fail in the catch.
                 _targetProperty = _targetObject.GetType().GetProperty(dp.Name);
-
-                //set the listener to receive culture changed informations
-                MultiLanguageProvider.Instance.AddListener(this);
 
                 return MultiLanguageProvider.Instance.GetValue(_categoryID, _entryID);
             }
@@ -73,6 +71,13 @@ namespace ZalreVia.MultiLanguage
                 // throwing during XAML loading.
                 return "$UNSET$";
             }
+        }
+
+        //set the listener to receive culture changed informations while the element is loaded
+        void _targetObject_Loaded(Object sender, RoutedEventArgs e)
+        {
+            _targetObject.Unloaded += new RoutedEventHandler(_targetObject_Unloaded);
+            MultiLanguageProvider.Instance.AddListener(this);
         }
 
         //method for removing the EventListener when this object has been unloaded
