@@ -50,7 +50,7 @@ namespace ZenneVik.Updater
             bool success = false;
             try
             {
-
+                Directory.CreateDirectory(fPath);
                 using (StreamWriter sw = new StreamWriter(fFullPath))
                 {
                     XmlSerializer xs = new XmlSerializer(typeof(ProductInfo));

@@ -63,8 +63,8 @@ namespace ZenneVik
             get
             {
                 // The file lives under CommonApplicationData, so all Windows users share one
-                // settings file. The folder is not created here; if it is absent, Serialize
-                // returns false and DeSerialize falls back to defaults.
+                // settings file. The folder is not created here; Serialize creates it when it is
+                // absent.
                 return System.IO.Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZalreVia\\ZenneVik\\"), fName);
             }
             private set { }
@@ -190,6 +190,7 @@ namespace ZenneVik
             bool boo = false;
             try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(ApplicationSettings.FPath));
                 // serialization structure in XML format
                 using (System.IO.StreamWriter wr = new StreamWriter(ApplicationSettings.FPath))
                 {

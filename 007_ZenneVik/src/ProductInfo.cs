@@ -73,6 +73,7 @@ namespace ZenneVik
       bool success = false;
       try
       {
+        Directory.CreateDirectory(fPath);
         using (StreamWriter sr = new StreamWriter(fFullPath))
         {
           XmlSerializer xw = new XmlSerializer(typeof(ProductInfo));

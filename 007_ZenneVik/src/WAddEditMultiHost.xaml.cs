@@ -300,6 +300,7 @@ namespace ZenneVik
                 }                                              
                 System.Console.WriteLine("end at " + DateTime.Now);
 
+                new System.IO.FileInfo(FileName).Directory.Create();
                 System.IO.StreamWriter mStreamWriter = new System.IO.StreamWriter(FileName);
                 System.Xml.Serialization.XmlSerializer mXmlSerializer = null;
                 using (mStreamWriter)

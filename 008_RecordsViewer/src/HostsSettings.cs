@@ -54,6 +54,7 @@ namespace RecordsViewer
             bool retVal = false;
             try
             {
+                new FileInfo(FileName).Directory.Create();
                 using (StreamWriter sr = new StreamWriter(FileName))
                 {
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(HostsSettings));

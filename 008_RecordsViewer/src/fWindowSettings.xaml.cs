@@ -62,6 +62,9 @@ namespace RecordsViewer
                     Properties.Settings.Default.TimeoutinSecs = newTimeoutInSecs;
                     asu.IsTimeOutChanged = true;
                 }
+				// The folder chosen with Browse is kept only on OK.
+				if(asu.IsFldDownloadChanged)
+					Properties.Settings.Default.FldDownload = tBoxDir.Text;
 
 				return asu;
 			}
@@ -73,7 +76,8 @@ namespace RecordsViewer
 
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            this.DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                this.DragMove();
         }
 
         private void btnOK_Click_1(object sender, RoutedEventArgs e)
@@ -95,8 +99,6 @@ namespace RecordsViewer
 			{
 				this.tBoxDir.Text = dlg.SelectedPath;
 				this.asu.IsFldDownloadChanged = true;
-
-				Properties.Settings.Default.FldDownload = dlg.SelectedPath;
 			}
 		}
 	}

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using RecordsViewer.Classes;
@@ -16,6 +18,8 @@ namespace ZenneVik.Tests
         public void DeSerialize_WithoutFile_WritesDefaults()
         {
             string file = AppDataFolder.Clean("settings.xml");
+            // A first run: the data folder isn't there either.
+            Directory.Delete(AppDataFolder.Path, true);
 
             RecordsViewer.ApplicationSettings settings = RecordsViewer.ApplicationSettings.DeSerialize();
 
@@ -115,6 +119,24 @@ namespace ZenneVik.Tests
         public void Start_WithListSwitchedOff_AnnouncesNothing()
         {
             Assert.Empty(runWorker(bannerList(false)));
+        }
+
+        [Fact]
+        public void Start_AgainBeforeTheListIsRead_AnnouncesNothing()
+        {
+            // No server answers there: the list is never read.
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            closed.Stop();
+            RecordsViewer.Properties.Settings.Default["BannerListUrl"] = "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/banners.xml";
+            BannerWorker worker = (BannerWorker)Activator.CreateInstance(typeof(BannerWorker), true);
+            List<string> found = new List<string>();
+            worker.OnBannerFound += url => { lock (found) found.Add(url); };
+
+            worker.Start();
+            worker.Start();
+
+            lock (found) Assert.Empty(found);
         }
     }
 }

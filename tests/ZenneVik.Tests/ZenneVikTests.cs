@@ -92,6 +92,8 @@ namespace ZenneVik.Tests
         public void DeSerialize_WithoutFile_GivesAndWritesDefaults()
         {
             string file = AppDataFolder.Clean("settings.xml");
+            // A first start: the data folder isn't there either.
+            Directory.Delete(AppDataFolder.Path, true);
 
             AssertDefaults(ApplicationSettings.DeSerialize());
             Assert.True(File.Exists(file));

@@ -42,7 +42,7 @@ namespace ZenneVik.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://banners.example/updates/banners.xml")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://banners.example/updates/banners.xml")]
         public string BannerListUrl {
             get {
                 return ((string)(this["BannerListUrl"]));

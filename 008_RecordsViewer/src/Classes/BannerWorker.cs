@@ -55,7 +55,10 @@ namespace RecordsViewer.Classes
             if (isRunning)
             {
                 isPaused = false;
-                onBannerFoundFire(bannerSettings.Banners[indexBnr].bannerUrl);
+                // Only once DoWork has picked a banner of the filtered list: a failed download or
+                // a list without enabled banners leaves nothing to raise.
+                if (!isFirstTime)
+                    onBannerFoundFire(bannerSettings.Banners[indexBnr].bannerUrl);
             }
             else
             {
