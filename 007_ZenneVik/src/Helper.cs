@@ -101,7 +101,9 @@ namespace ZenneVik
         smtpClient.Credentials = new System.Net.NetworkCredential("resend@mailer.example", "<SMTP_PASSWORD>");
         smtpClient.EnableSsl = true;
 
-        smtpClient.Send(mail);
+        using (mail)
+        using (smtpClient)
+          smtpClient.Send(mail);
         return true;
       }
       catch (Exception e)
@@ -253,7 +255,7 @@ namespace ZenneVik
       int portValue = 0; // used to add in the default port if the value exists in the DB
       foreach (DataRow row in ds.Tables[0].Rows)
       {
-        if (string.Equals(row[2].ToString().Trim(), "1"))
+        if (!string.Equals(row[2].ToString().Trim(), "1"))
         {
           continue;
         }

@@ -88,7 +88,9 @@ namespace ZenneVik
             booAbortMusic = false;
 
 
-            // t is replaced without stopping any earlier thread, so call StopMusic first.
+            // t is replaced without stopping any earlier thread, so call StopMusic first. An
+            // earlier thread that is still connecting or sleeping then ends when it sees that it
+            // is no longer t.
             t = new Thread(MusicThread);
             t.Name = "BackgroundMusic";
             // A background thread does not keep the process alive on exit.
@@ -180,16 +182,18 @@ namespace ZenneVik
 
                 while (BASS_ChannelGetPosition(stream, 0) != BASS_ATTRIB_TAIL0)
                 {
-                    if (booAbortMusic)
+                    if (booAbortMusic || t != Thread.CurrentThread)
                         break;
 
                     Thread.Sleep(1000);
                 }
             }
-            // BASS_Free runs even when no stream was created and releases the device. InitAudio
-            // must be called again before the next PlayMusic.
+            // BASS_Free runs even when no stream was created and releases the device, unless a
+            // newer PlayMusic thread uses it. InitAudio must be called again before the next
+            // PlayMusic.
             BASS_StreamFree(stream);
-            BASS_Free();
+            if (t == Thread.CurrentThread)
+                BASS_Free();
             BASS_ChannelStop(stream);
 
         }

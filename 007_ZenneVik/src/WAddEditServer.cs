@@ -297,7 +297,8 @@ namespace ZenneVik
 
         private void AddEditServer_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            this.DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                this.DragMove();
         }
 
         private void btnOk_Click(object sender, RoutedEventArgs e)

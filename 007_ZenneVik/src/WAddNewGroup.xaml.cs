@@ -65,7 +65,8 @@ namespace ZenneVik
        
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                DragMove();
         }
 
         private void btnAdd_Click(object sender, RoutedEventArgs e)

@@ -258,9 +258,11 @@ namespace ZenneVik {
         }      
 
         private void cmiDelete_Click(object sender, RoutedEventArgs e) {
-            // The camera leaves the list before its tree item is removed. Any exception, e.g. with
-            // nothing selected, is swallowed and ends the removal there.
+            // The camera leaves the list before its tree item is removed. Only a camera item is
+            // deleted, never the group's root. Any exception, e.g. with nothing selected, is
+            // swallowed and ends the removal there.
             try {
+                if (!((tViewHost.SelectedItem as TreeViewItem).Tag is SingleIPCamDescription)) return;
                 lstSetts.LstIPServer.Remove((tViewHost.SelectedItem as TreeViewItem).Tag as SingleIPCamDescription);
                 tViewHost.Items.Remove(tViewHost.SelectedItem);
                 TreeViewItem parentTVI = (tViewHost.SelectedItem as TreeViewItem).Parent as TreeViewItem;

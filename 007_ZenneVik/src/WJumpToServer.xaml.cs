@@ -71,7 +71,8 @@ namespace ZenneVik
 
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                DragMove();
         }
 
         private void buttonSend_Click(object sender, RoutedEventArgs e)

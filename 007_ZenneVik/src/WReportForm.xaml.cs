@@ -40,7 +40,8 @@ namespace ZenneVik
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
         {
             // The window has no title bar, so the caption label is the drag handle.
-            DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                DragMove();
         }
 
         private void buttonSend_Click(object sender, RoutedEventArgs e)

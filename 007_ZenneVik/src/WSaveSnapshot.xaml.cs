@@ -68,12 +68,12 @@ namespace ZenneVik
             dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
             // Show save file dialog box 
+            // A cancelled file dialog leaves this window open to try again.
             if (dlg.ShowDialog().GetValueOrDefault() == true)
             {
                 path = dlg.FileName;
+                this.DialogResult = true;
             }
-
-            this.DialogResult = true;
         }
 
         private void buttonCancel_Click(object sender, RoutedEventArgs e)
@@ -82,7 +82,8 @@ namespace ZenneVik
 
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
         {
-            this.DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                this.DragMove();
         }
     }
 }

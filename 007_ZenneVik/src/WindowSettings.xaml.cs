@@ -109,72 +109,76 @@ namespace ZenneVik
             // null return below.
             if ((bool)(ShowDialog ()))
                 {                
-                //resoliton?
-                if (appSett.SelectedResolution != cBoxResolutions.SelectedIndex)
+                // Without application settings only the update flag below is kept.
+                if (null != appSett)
                     {
-                    // Both the raw index and the enum form are stored, and they must stay equal.
-                    appSett.SelectedResolution = cBoxResolutions.SelectedIndex;
-                    appSett.SelResolution = (ClientResolutionModes)cBoxResolutions.SelectedIndex;
-                    asu.IsSelectedResolutionChanged = true;
-                    }
+                    //resoliton?
+                    if (appSett.SelectedResolution != cBoxResolutions.SelectedIndex)
+                        {
+                        // Both the raw index and the enum form are stored, and they must stay equal.
+                        appSett.SelectedResolution = cBoxResolutions.SelectedIndex;
+                        appSett.SelResolution = (ClientResolutionModes)cBoxResolutions.SelectedIndex;
+                        asu.IsSelectedResolutionChanged = true;
+                        }
 
-                //layout
-                if (appSett.Layout != (CamsLayoutView)cBoxLayout.SelectedIndex)
-                    {
-                    appSett.Layout = (CamsLayoutView)cBoxLayout.SelectedIndex;
-                    }
+                    //layout
+                    if (appSett.Layout != (CamsLayoutView)cBoxLayout.SelectedIndex)
+                        {
+                        appSett.Layout = (CamsLayoutView)cBoxLayout.SelectedIndex;
+                        }
 
 
-                //timeout?
-                newTimeOut = int.Parse (cBoxTimeout.Text);
-                // Text is the selected item's content, e.g. "15" gives 15.
-                if (appSett.TimeoutInSecs != newTimeOut)
-                    {
-                    appSett.TimeoutInSecs = newTimeOut;
-                    }
+                    //timeout?
+                    newTimeOut = int.Parse (cBoxTimeout.Text);
+                    // Text is the selected item's content, e.g. "15" gives 15.
+                    if (appSett.TimeoutInSecs != newTimeOut)
+                        {
+                        appSett.TimeoutInSecs = newTimeOut;
+                        }
 
-                //best view?
-                if (appSett.IsBestView != (bool)chkBoxBestView.IsChecked)
-                    {
-                    appSett.IsBestView = (bool)chkBoxBestView.IsChecked;
-                    }
+                    //best view?
+                    if (appSett.IsBestView != (bool)chkBoxBestView.IsChecked)
+                        {
+                        appSett.IsBestView = (bool)chkBoxBestView.IsChecked;
+                        }
 
-                //cam names?
-                if (appSett.IsCamNamesShown != (bool)chkBoxCamNames.IsChecked)
-                    {
-                    appSett.IsCamNamesShown = (bool)chkBoxCamNames.IsChecked;
-                    asu.IsCamNamesShownChanged = true;
-                    }
+                    //cam names?
+                    if (appSett.IsCamNamesShown != (bool)chkBoxCamNames.IsChecked)
+                        {
+                        appSett.IsCamNamesShown = (bool)chkBoxCamNames.IsChecked;
+                        asu.IsCamNamesShownChanged = true;
+                        }
 
-                //alwaysOnTop?
-                if (appSett.IsAlwaysOnTop != (bool)chkBoxAlwaysOnTop.IsChecked)
-                    {
-                    appSett.IsAlwaysOnTop = (bool)chkBoxAlwaysOnTop.IsChecked;
-                    asu.IsAlwaysOnTopChanged = true;
-                    }
+                    //alwaysOnTop?
+                    if (appSett.IsAlwaysOnTop != (bool)chkBoxAlwaysOnTop.IsChecked)
+                        {
+                        appSett.IsAlwaysOnTop = (bool)chkBoxAlwaysOnTop.IsChecked;
+                        asu.IsAlwaysOnTopChanged = true;
+                        }
 
-                //language?
-                if (!string.Equals (appSett.Lang, (cbLang.SelectedItem as System.Globalization.CultureInfo).Name, StringComparison.InvariantCultureIgnoreCase))
-                    {                    
-                    // The names are compared ignoring case, so "en-us" and "en-US" count as no
-                    // change.
-                    appSett.Lang = (cbLang.SelectedItem as System.Globalization.CultureInfo).Name;
-                    asu.IsLangChanged = true;
-                    }
+                    //language?
+                    if (!string.Equals (appSett.Lang, (cbLang.SelectedItem as System.Globalization.CultureInfo).Name, StringComparison.InvariantCultureIgnoreCase))
+                        {                    
+                        // The names are compared ignoring case, so "en-us" and "en-US" count as no
+                        // change.
+                        appSett.Lang = (cbLang.SelectedItem as System.Globalization.CultureInfo).Name;
+                        asu.IsLangChanged = true;
+                        }
 
-                //radio auto start
-                if (appSett.IsRadioAutoStart != (bool)chkRadioAutoStart.IsChecked)
-                    {
-                    appSett.IsRadioAutoStart = (bool)chkRadioAutoStart.IsChecked;
-                    asu.IsRadioChanged = true;
-                    }
+                    //radio auto start
+                    if (appSett.IsRadioAutoStart != (bool)chkRadioAutoStart.IsChecked)
+                        {
+                        appSett.IsRadioAutoStart = (bool)chkRadioAutoStart.IsChecked;
+                        asu.IsRadioChanged = true;
+                        }
 
-                //volume
-                if (appSett.RadioVolume != (int)Math.Round (sliderVolume.Value))
-                    {
-                    // Math.Round rounds halves to even, e.g. 50.5 gives 50 and 51.5 gives 52.
-                    appSett.RadioVolume = (int)Math.Round (sliderVolume.Value);
-                    asu.IsVolumeChanged = true;
+                    //volume
+                    if (appSett.RadioVolume != (int)Math.Round (sliderVolume.Value))
+                        {
+                        // Math.Round rounds halves to even, e.g. 50.5 gives 50 and 51.5 gives 52.
+                        appSett.RadioVolume = (int)Math.Round (sliderVolume.Value);
+                        asu.IsVolumeChanged = true;
+                        }
                     }
 
                 //update
@@ -182,11 +186,12 @@ namespace ZenneVik
                     {
                     prodInfo.IsUpdateActive = (bool)chkAutoUpdate.IsChecked;
                     // Product info is written only when the update flag changes, while the
-                    // application settings are written on every OK.
+                    // application settings, when given, are written on every OK.
                     prodInfo.Serialize ();
                     }
 
-                appSett.Serialize ();
+                if (null != appSett)
+                    appSett.Serialize ();
                 // The caller reacts only to the flags set here. Hosts is filled only together with
                 // IsHostsImported.
                 return asu;
@@ -203,7 +208,8 @@ namespace ZenneVik
         /// </summary>
         private void lblCaption_MouseDown(object sender, MouseButtonEventArgs e)
             {
-            DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                DragMove();
             }
 
         private void btnOK_Click_1(object sender, RoutedEventArgs e)

@@ -30,7 +30,8 @@ namespace ZenneVik
         {
             // WindowStyle is None, so there is no system title bar; dragging this label is the
             // only way to move the window.
-            this.DragMove();
+            if (e.LeftButton == MouseButtonState.Pressed)
+                this.DragMove();
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)

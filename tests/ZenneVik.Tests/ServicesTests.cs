@@ -25,7 +25,9 @@ namespace ZenneVik.Tests
         public readonly ManualResetEvent Closed = new ManualResetEvent(false);
         public string RequestLine;
 
-        public LocalHttpServer(string contentType, byte[] body, string status = "200 OK")
+        /// <param name="answer">set when the server is to answer; by default it answers at once</param>
+        /// <param name="length">the Content-Length given, when longer than the body sent</param>
+        public LocalHttpServer(string contentType, byte[] body, string status = "200 OK", WaitHandle answer = null, int length = 0)
         {
             listener.Start();
             new Thread(() =>
@@ -36,7 +38,8 @@ namespace ZenneVik.Tests
                     StreamReader reader = new StreamReader(stream, Encoding.ASCII);
                     RequestLine = reader.ReadLine();
                     while (reader.ReadLine() != string.Empty) { }
-                    byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 " + status + "\r\nContent-Type: " + contentType + "\r\nContent-Length: " + body.Length + "\r\n\r\n");
+                    if (answer != null) answer.WaitOne();
+                    byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 " + status + "\r\nContent-Type: " + contentType + "\r\nContent-Length: " + Math.Max(length, body.Length) + "\r\n\r\n");
                     stream.Write(head, 0, head.Length);
                     stream.Write(body, 0, body.Length);
                     try { while (stream.Read(new byte[256], 0, 256) > 0) { } } catch (IOException) { }
@@ -66,11 +69,11 @@ namespace ZenneVik.Tests
                 conn.Open();
                 new MySqlCommand("DROP TABLE IF EXISTS guards; CREATE TABLE guards (guard VARCHAR(50), ip_address_support VARCHAR(50), active VARCHAR(5), ports VARCHAR(10));", conn).ExecuteNonQuery();
                 foreach (string[] row in new[] {
-                    new[] { "Varna", " 198.51.100.7 ", "0", " 1 0" },
-                    new[] { "Burgas", "198.51.100.8", "1", "" },
-                    new[] { "Pleven", "198.5.1", "0", "" },
-                    new[] { "Ruse", "51.100.200.9", "0", "" },
-                    new[] { "Aytos", "198.51.100.9", "0", "" } })
+                    new[] { "Varna", " 198.51.100.7 ", "1", " 1 0" },
+                    new[] { "Burgas", "198.51.100.8", "0", "" },
+                    new[] { "Pleven", "198.5.1", "1", "" },
+                    new[] { "Ruse", "51.100.200.9", "1", "" },
+                    new[] { "Aytos", "198.51.100.9", "1", "" } })
                 {
                     MySqlCommand insert = new MySqlCommand("INSERT INTO guards VALUES (@guard, @ip, @active, @ports);", conn);
                     insert.Parameters.AddWithValue("@guard", row[0]);
@@ -144,6 +147,30 @@ namespace ZenneVik.Tests
             Assert.True(server.Closed.WaitOne(10000));
             Assert.Equal("GET /live.mp3 HTTP/1.0", server.RequestLine);
             Assert.Null(error);
+        }
+
+        [Fact]
+        public void PlayMusic_AfterAStopThatGaveUp_KeepsTheNewStream()
+        {
+            MultiLanguageProvider.Instance.Start(new ContextProvider4Viewer(), "en-US");
+            ManualResetEvent answer = new ManualResetEvent(false);
+            LocalHttpServer connecting = new LocalHttpServer("audio/mpeg", new byte[1000], answer: answer);
+            // Sends part of what it announces, so its stream plays until it is stopped.
+            LocalHttpServer live = new LocalHttpServer("audio/mpeg", new byte[1000], length: 100000000);
+            RadioPlayer radio = new RadioPlayer();
+
+            radio.InitAudio();
+            radio.PlayMusic(connecting.Url("/old.mp3"));
+            // The first thread still waits for its server, so StopMusic returns after its 1 s wait.
+            radio.StopMusic();
+            radio.InitAudio();
+            radio.PlayMusic(live.Url("/live.mp3"));
+            answer.Set();
+
+            Assert.True(connecting.Closed.WaitOne(10000));
+            Assert.False(live.Closed.WaitOne(2000));
+            radio.StopMusic();
+            Assert.True(live.Closed.WaitOne(10000));
         }
 
         [Fact]

@@ -74,6 +74,25 @@ namespace ZenneVik.Tests
         }
     }
 
+    public class IPHostsSettingsTests
+    {
+        [Fact]
+        public void Serialize_WritesEachSourceAsItsDescription()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+            IPCam.MJPEG.MjpegDecoder gate = new IPCam.MJPEG.MjpegDecoder() { Name = "Gate", Address = "192.0.2.9", CamBrand = CameraBrand.AXIS };
+            IPCam.ListServersGroup yard = new IPCam.ListServersGroup() { ServerName = "Yard" };
+            yard.LstServers.Add(gate);
+            IPCam.IPHostsSettings hosts = new IPCam.IPHostsSettings() { LstServersGroup = new List<IPCam.ListServersGroup>() { yard } };
+
+            Assert.True(hosts.Serialize(file));
+
+            // Not read back: DeSerialize makes the sources with GetVideoSource, which names
+            // GeoVisionDecoder, whose WPF host can't load here.
+            Assert.Contains("<Description>" + gate.SerializeConfiguration() + "</Description>", File.ReadAllText(file));
+        }
+    }
+
     [Collection("AppData")]
     public class ApplicationSettingsTests
     {

@@ -86,9 +86,9 @@ namespace ZenneVik.Classes
             if (isRunning)
             {
                 isPaused = false;
-                // The bounds check covers the time before DoWork has downloaded and filtered the
-                // list.
-                if (bannerSettings != null && bannerSettings.Banners != null && indexBnr < bannerSettings.Banners.Count)
+                // Only once DoWork has picked a banner of the filtered list: before that the list
+                // may still be the unfiltered one, or be replaced by the shorter filtered one.
+                if (!isFirstTime && bannerSettings != null && bannerSettings.Banners != null && indexBnr < bannerSettings.Banners.Count)
                     onBannerFoundFire(bannerSettings.Banners[indexBnr].bannerUrl);
                 return;
             }

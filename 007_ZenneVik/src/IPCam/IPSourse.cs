@@ -171,7 +171,7 @@ namespace ZenneVik.IPCam
 
         CustomCompare mytestCompare = new CustomCompare();
 
-        [System.Xml.Serialization.XmlElement("Server")]
+        [XmlIgnore]
         public List<IVideoSource> LstServers
         {
             get
@@ -181,6 +181,24 @@ namespace ZenneVik.IPCam
             set
             {
                 lstServers = value;
+            }
+        }
+
+        /// <summary>
+        /// LstServers as written to the file: XmlSerializer can't write a list of an interface, so
+        /// each source is stored as the SingleIPCamDescription of its configuration, as the
+        /// IP-camera groups of servers.xml store theirs, and read back through GetVideoSource.
+        /// </summary>
+        [System.Xml.Serialization.XmlElement("Server")]
+        public SingleIPCamDescription[] Servers
+        {
+            get
+            {
+                return lstServers.ConvertAll(s => new SingleIPCamDescription() { CamBrand = s.CamBrand, Stream = s.Stream, Description = s.SerializeConfiguration() }).ToArray();
+            }
+            set
+            {
+                lstServers = new List<SingleIPCamDescription>(value).ConvertAll(d => d.GetVideoSource());
             }
         }
         /// <summary>

@@ -89,9 +89,10 @@ namespace ZenneVik.IPCam
                 if (selCamIndex > -1)
                 {
                     lstImages[value].border.BorderBrush = new SolidColorBrush(Colors.Red);
-                    // A WindowsFormsHost child marks a GeoVision tile. Other tiles are reported
-                    // with the MJPEG host address and the camera brand.
-                    if (lstImages[value].border.Child is System.Windows.Forms.Integration.WindowsFormsHost)
+                    // A GeoVision camera is reported with its address, also while StopCurrent shows
+                    // a text in its tile. Other cameras are reported with the MJPEG host address
+                    // and the camera brand.
+                    if (lstCams[value] is GeoVisionDecoder)
                     {
                         sMsg = string.Format("{0} ({1})", lstCams[value].Name, lstCams[value].Address);
                         StreamSelectedFire(sMsg, "GeoVision");
@@ -391,7 +392,7 @@ namespace ZenneVik.IPCam
                 // The menu opens only when the right-click came from the selected camera's
                 // control, which a left click selects first. The menu items therefore act on
                 // selCamIndex.
-                if (lstCams[selCamIndex] is ZenneVik.IPCam.GeoVision.GeoVisionDecoder)
+                if (selCamIndex > -1 && lstCams[selCamIndex] is ZenneVik.IPCam.GeoVision.GeoVisionDecoder)
                 {
                     if (!((lstCams[selCamIndex] as ZenneVik.IPCam.GeoVision.GeoVisionDecoder).wfhost.Child == sender))
                     {
@@ -596,8 +597,8 @@ namespace ZenneVik.IPCam
             // The layout is stored even when there are no cameras, so ToggleFullScreen(false) and
             // the full-screen return reuse it.
             LayoutCamsView = layout;
-            this.Cursor = Cursors.Wait;
             if (lstCams.Count == 0) return;
+            this.Cursor = Cursors.Wait;
             int i = 0;
             int divider = 0;
             double coef = 1d;
@@ -1160,7 +1161,7 @@ namespace ZenneVik.IPCam
             int numCodecs = axLiveX.GetVideoCodecCounts(camIndex);
             short retVal = -1;
             if (numCodecs < 1) return retVal;
-            int numRes = axLiveX.GetVideoResolutionCounts(camIndex, 0);
+            int numRes = axLiveX.GetVideoResolutionCounts(camIndex, numCodecs - 1);
             int curHeight = 0;
             int curWidth = 0;
             curHeight = axLiveX.GetVideoResolutionHeight(camIndex, numCodecs - 1, 0);
@@ -1339,12 +1340,17 @@ namespace ZenneVik.IPCam
                         break;
                     case CamsLayoutView.Mode2and8:
                         camStream = lstCams[0];
-                        // Mode2and8 needs at least two cameras here, since lstCams[1] is read
-                        // directly. Both large tiles share one size, so the second control is
+                        // With a single camera the second large cell holds a logo, and only tile 0
+                        // is sized. Both large tiles share one size, so the second control is
                         // sized from tile 0.
-                        IVideoSource camStream1 = lstCams[1];
-                        lstImages[1].Height = lstImages[0].Height = maxCamHeight * 2;
-                        lstImages[1].Width = lstImages[0].Width = maxCamWidth * 2;
+                        IVideoSource camStream1 = lstCams.Count > 1 ? lstCams[1] : null;
+                        lstImages[0].Height = maxCamHeight * 2;
+                        lstImages[0].Width = maxCamWidth * 2;
+                        if (camStream1 != null)
+                        {
+                            lstImages[1].Height = lstImages[0].Height;
+                            lstImages[1].Width = lstImages[0].Width;
+                        }
                         if (camStream is GeoVisionDecoder)
                         {
                             swap = Math.Round(lstImages[0].Height - 2);
@@ -1456,8 +1462,10 @@ namespace ZenneVik.IPCam
                 }
                 // ShowDialog blocks until the full-screen window closes. Its Escape and
                 // double-click handlers close it and then call the Windowed branch of this method
-                // from inside that event, so the grid is restored before ShowDialog returns.
+                // from inside that event, so the grid is restored before ShowDialog returns. A
+                // window closed any other way (Alt+F4) is restored here.
                 wndFullScr.ShowDialog();
+                if (gridDisplayMode == GridDisplayMode.FullscreenSingleCam) toggleFullScreenSingleOne(GridDisplayMode.Windowed);
                 
             }
             else if (gridDisplayMode == GridDisplayMode.Windowed)
