@@ -5,8 +5,8 @@ using Xunit;
 namespace ZenneVik.Tests
 {
     /// <summary>
-    /// The programs keep their files in CommonApplicationData\ZalreVia\ZenneVik\ and do not create
-    /// that folder; tests that touch it share this collection so they don't run side by side.
+    /// The programs keep their files in CommonApplicationData\ZalreVia\ZenneVik\; tests that touch
+    /// it share this collection so they don't run side by side.
     /// </summary>
     [CollectionDefinition("AppData")]
     public class AppDataCollection

@@ -86,10 +86,15 @@ namespace ZenneVik.Tests
             IPCam.IPHostsSettings hosts = new IPCam.IPHostsSettings() { LstServersGroup = new List<IPCam.ListServersGroup>() { yard } };
 
             Assert.True(hosts.Serialize(file));
-
-            // Not read back: DeSerialize makes the sources with GetVideoSource, which names
-            // GeoVisionDecoder, whose WPF host can't load here.
             Assert.Contains("<Description>" + gate.SerializeConfiguration() + "</Description>", File.ReadAllText(file));
+
+            // Read back only without sources: DeSerialize makes them with GetVideoSource, which
+            // names GeoVisionDecoder, whose WPF host can't load here.
+            hosts.LstServersGroup[0].LstServers.Clear();
+            Assert.True(hosts.Serialize(file));
+            IPCam.ListServersGroup read = IPCam.IPHostsSettings.DeSerialize(file).LstServersGroup.Single();
+            Assert.Equal("Yard", read.ServerName);
+            Assert.Empty(read.LstServers);
         }
     }
 

@@ -198,7 +198,7 @@ namespace ZenneVik.IPCam
             }
             set
             {
-                lstServers = new List<SingleIPCamDescription>(value).ConvertAll(d => d.GetVideoSource());
+                lstServers = new List<SingleIPCamDescription>(value ?? new SingleIPCamDescription[0]).ConvertAll(d => d.GetVideoSource());
             }
         }
         /// <summary>
