@@ -190,7 +190,7 @@ namespace ZenneVik
             bool boo = false;
             try
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(ApplicationSettings.FPath));
+                new FileInfo(ApplicationSettings.FPath).Directory.Create();
                 // serialization structure in XML format
                 using (System.IO.StreamWriter wr = new StreamWriter(ApplicationSettings.FPath))
                 {

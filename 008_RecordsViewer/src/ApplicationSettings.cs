@@ -120,7 +120,7 @@ namespace RecordsViewer
             bool retVal = false;
             try
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(FPath));
+                new FileInfo(FPath).Directory.Create();
                 using (StreamWriter sr = new StreamWriter(FPath))
                 {
                     System.Xml.Serialization.XmlSerializer x = new System.Xml.Serialization.XmlSerializer(typeof(ApplicationSettings));
