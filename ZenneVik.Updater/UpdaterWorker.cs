@@ -98,15 +98,15 @@ namespace ZenneVik.Updater
             {
                 cmdArgs = string.Format("/a \"{0}\" /passive TARGETDIR=\"{1}\" REINSTALLMODE=amus", sourceLocation, targetLocation);
 
-                using (Process p = Process.Start("msiexec", cmdArgs))
-                    p.WaitForExit();
+                using (Process installer = Process.Start("msiexec", cmdArgs))
+                    installer.WaitForExit();
 
 
 
                 System.Threading.Thread.Sleep(100);
 
-                using (Process p2 = Process.Start(targetFile))
-                    p2.WaitForExit();
+                using (Process loader = Process.Start(targetFile))
+                    loader.WaitForExit();
             }
             catch (Exception ex)
             {
@@ -197,10 +197,10 @@ namespace ZenneVik.Updater
 
                     try
                     {
-                        FileInfo f1 = new FileInfo(updateInfo.UpdateUrl[i].LocalTmpDest);
-                        FileInfo f2 = new FileInfo(Path.Combine(updateInfo.UpdateUrl[i].Dst, fileName));
-                        FileInfo fbkp = new FileInfo(Path.Combine(installsFolder, i.ToString()));
-                        FileMove(f1, f2, fbkp);
+                        FileInfo sourceFile = new FileInfo(updateInfo.UpdateUrl[i].LocalTmpDest);
+                        FileInfo targetFile = new FileInfo(Path.Combine(updateInfo.UpdateUrl[i].Dst, fileName));
+                        FileInfo backupFile = new FileInfo(Path.Combine(installsFolder, i.ToString()));
+                        FileMove(sourceFile, targetFile, backupFile);
 
                     }
                     catch (Exception ex)
@@ -342,34 +342,34 @@ namespace ZenneVik.Updater
 
         private void createXMLFile()
         {
-            Update up = new Update();
-            up.Version = "1.0.1";
+            Update update = new Update();
+            update.Version = "1.0.1";
 
-            up.UpdateUrl = new UpdateUrl[3];
-            up.OcxReset = true;
+            update.UpdateUrl = new UpdateUrl[3];
+            update.OcxReset = true;
 
-            UpdateUrl up1 = new UpdateUrl();
-            up1.Compressed = false;
-            up1.Dst = "[pfiles]";
-            up1.Value = "http://updates.example/updates/1.0.1/WPFToolkit1.dll";
-            up.UpdateUrl[0] = up1;
+            UpdateUrl url = new UpdateUrl();
+            url.Compressed = false;
+            url.Dst = "[pfiles]";
+            url.Value = "http://updates.example/updates/1.0.1/WPFToolkit1.dll";
+            update.UpdateUrl[0] = url;
 
           
 
-            up1 = new UpdateUrl();
-            up1.Compressed = true;
-            up1.Dst = "[docnsett]\\testDir";
-            up1.Value = "http://updates.example/updates/1.0.1/proba.swf";
-            up.UpdateUrl[1] = up1;
+            url = new UpdateUrl();
+            url.Compressed = true;
+            url.Dst = "[docnsett]\\testDir";
+            url.Value = "http://updates.example/updates/1.0.1/proba.swf";
+            update.UpdateUrl[1] = url;
 
 
-            up1 = new UpdateUrl();
-            up1.Compressed = false;
-            up1.Dst = "[pfiles]";
-            up1.Value = "http://updates.example/updates/1.0.1/ZenneVik.exe";
-            up.UpdateUrl[2] = up1;
+            url = new UpdateUrl();
+            url.Compressed = false;
+            url.Dst = "[pfiles]";
+            url.Value = "http://updates.example/updates/1.0.1/ZenneVik.exe";
+            update.UpdateUrl[2] = url;
 
-            up.SerializeToFile();
+            update.SerializeToFile();
         }
 
 
