@@ -142,7 +142,7 @@ namespace ZenneVik.Updater
             else
             {
                 // progress should stay within 0–100 to match the bar's Minimum and Maximum.
-                this.pBar.Value = (double)progress;
+                this.pBar.Value = progress;
                 this.pBar.Refresh();
             }
         }

@@ -206,8 +206,7 @@ namespace ZenneVik.Updater
                 {
                     xReader.XmlResolver = null;
 
-                    Update xs = xmls.Deserialize(xReader) as Update;
-                    return xs;
+                    return xmls.Deserialize(xReader) as Update;
                    
                 }
 

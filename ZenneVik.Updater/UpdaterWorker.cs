@@ -30,8 +30,7 @@ namespace ZenneVik.Updater
             {
                 targetCommApp = FrmUpdater.prodInfo.ProductFilesFolder;
                 targetInstDir = FrmUpdater.prodInfo.ProductInstallFolder;
-                string prodVersion = FrmUpdater.prodInfo.ProductVersion;
-                clientVersion = new Version(prodVersion);
+                clientVersion = new Version(FrmUpdater.prodInfo.ProductVersion);
 
                 if (Directory.Exists(targetCommApp) && Directory.Exists(targetInstDir))
                 {
@@ -220,7 +219,7 @@ namespace ZenneVik.Updater
 
         private bool download()
         {
-            installsFolder = installsFolder  = Path.Combine(Path.Combine( Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZalreVia\\"), updateInfo.Version);
+            installsFolder = Path.Combine(Path.Combine( Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "ZalreVia\\"), updateInfo.Version);
 
 
 
@@ -474,7 +473,7 @@ namespace ZenneVik.Updater
                         string result = wc.DownloadString(updaterAddr);
 
 
-                        updateInfo = Update.DeserializeFromString(result); ;
+                        updateInfo = Update.DeserializeFromString(result);
                         UpdateVersion = new Version(updateInfo.Version);
                         if (UpdateVersion > clientVersion)
                         {
