@@ -79,7 +79,7 @@ namespace RecordsViewer.Classes
                 if (bannerSettings == null || !bannerSettings.IsActiveConfig || bannerSettings.Banners == null || bannerSettings.Banners.Count == 0)
                     return;
 
-                bannerSettings.Banners = (from c in bannerSettings.Banners.Cast<BannerSingle>()
+                bannerSettings.Banners = (from c in bannerSettings.Banners
                                           where c.IsEnabled == true
                                           select c).ToList<BannerSingle>();
 
