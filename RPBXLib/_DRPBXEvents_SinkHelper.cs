@@ -52,8 +52,8 @@ namespace RPBXLib
         public _DRPBXEvents_OnInvalidVersionEventHandler m_OnInvalidVersionDelegate;
         
         /// <summary>
-        /// Catch-all notification carrying an event id, two integers, text and an untyped object;
-        /// the meaning of each argument depends on the id and is not checked here.
+        /// Catch-all notification carrying three reserved integers, text and an untyped object;
+        /// none of the arguments is interpreted or checked here.
         /// </summary>
         public _DRPBXEvents_RPBEventsEventHandler m_RPBEventsDelegate;
         
@@ -105,35 +105,35 @@ namespace RPBXLib
             }
         }
         
-        public void OnGetCamDateList(short channel, string dateList)
+        public void OnGetCamDateList(short channel, string date)
         {
             if ((this.m_OnGetCamDateListDelegate != null))
             {
-                this.m_OnGetCamDateListDelegate(channel, dateList);
+                this.m_OnGetCamDateListDelegate(channel, date);
             }
         }
         
-        public void OnGetAudDateList(short channel, string dateList)
+        public void OnGetAudDateList(short channel, string date)
         {
             if ((this.m_OnGetAudDateListDelegate != null))
             {
-                this.m_OnGetAudDateListDelegate(channel, dateList);
+                this.m_OnGetAudDateListDelegate(channel, date);
             }
         }
         
-        public void OnGetCamEventList(short channel, string date, string eventList, int eventCount)
+        public void OnGetCamEventList(short channel, string date, string time, int fileSize)
         {
             if ((this.m_OnGetCamEventListDelegate != null))
             {
-                this.m_OnGetCamEventListDelegate(channel, date, eventList, eventCount);
+                this.m_OnGetCamEventListDelegate(channel, date, time, fileSize);
             }
         }
         
-        public void OnGetAudEventList(short channel, string date, string eventList, int eventCount)
+        public void OnGetAudEventList(short channel, string date, string time, int fileSize)
         {
             if ((this.m_OnGetAudEventListDelegate != null))
             {
-                this.m_OnGetAudEventListDelegate(channel, date, eventList, eventCount);
+                this.m_OnGetAudEventListDelegate(channel, date, time, fileSize);
             }
         }
         
@@ -185,11 +185,11 @@ namespace RPBXLib
         /// The picture is forwarded as the same COM object reference; the handler gets no copy, and
         /// releasing it is left to the receiver.
         /// </summary>
-        public void OnGetPicture(stdole.StdPicture picture, string title, string detail)
+        public void OnGetPicture(stdole.StdPicture picture, string time, string date)
         {
             if ((this.m_OnGetPictureDelegate != null))
             {
-                this.m_OnGetPictureDelegate(picture, title, detail);
+                this.m_OnGetPictureDelegate(picture, time, date);
             }
         }
         
@@ -209,62 +209,62 @@ namespace RPBXLib
             }
         }
         
-        public void OnInvalidVersion(int requiredVersion, int currentVersion)
+        public void OnInvalidVersion(int clientVersion, int serverVersion)
         {
             if ((this.m_OnInvalidVersionDelegate != null))
             {
-                this.m_OnInvalidVersionDelegate(requiredVersion, currentVersion);
+                this.m_OnInvalidVersionDelegate(clientVersion, serverVersion);
             }
         }
         
-        public void RPBEvents(int eventId, int firstParam, int secondParam, string text, object data)
+        public void RPBEvents(int resver1, int resver2, int resver3, string resver4, object resver5)
         {
             if ((this.m_RPBEventsDelegate != null))
             {
-                this.m_RPBEventsDelegate(eventId, firstParam, secondParam, text, data);
+                this.m_RPBEventsDelegate(resver1, resver2, resver3, resver4, resver5);
             }
         }
         
         /// <summary>
-        /// The timestamp arrives already marshalled to System.DateTime; status and value are passed
-        /// on uninterpreted.
+        /// The timestamp arrives already marshalled to System.DateTime; status and the reserved
+        /// values are passed on uninterpreted.
         /// </summary>
-        public void PlayFile2Event(int channel, System.DateTime time, int status, string fileName, int value)
+        public void PlayFile2Event(int channel, System.DateTime time, int status, string reserve1, int reserve2)
         {
             if ((this.m_PlayFile2EventDelegate != null))
             {
-                this.m_PlayFile2EventDelegate(channel, time, status, fileName, value);
+                this.m_PlayFile2EventDelegate(channel, time, status, reserve1, reserve2);
             }
         }
         
-        public void SearchDownloadAVIEvent(int channel, int status, int count)
+        public void SearchDownloadAVIEvent(int status, int channel, int count)
         {
             if ((this.m_SearchDownloadAVIEventDelegate != null))
             {
-                this.m_SearchDownloadAVIEventDelegate(channel, status, count);
+                this.m_SearchDownloadAVIEventDelegate(status, channel, count);
             }
         }
         
         /// <summary>
         /// Progress values are forwarded unchanged; for example, received 512000 of fileSize
-        /// 1024000 for fileIndex 2 of fileCount 5 is not cross-checked against progress here.
+        /// 1024000 for fileIndex 2 is not cross-checked here.
         /// </summary>
-        public void DownloadAVIEvent(int channel, int status, int progress, string fileName, int fileSize, int received, int fileIndex, int fileCount)
+        public void DownloadAVIEvent(int status, int channel, int fileIndex, string fileName, int fileSize, int received, int reserve1, int reserve2)
         {
             if ((this.m_DownloadAVIEventDelegate != null))
             {
-                this.m_DownloadAVIEventDelegate(channel, status, progress, fileName, fileSize, received, fileIndex, fileCount);
+                this.m_DownloadAVIEventDelegate(status, channel, fileIndex, fileName, fileSize, received, reserve1, reserve2);
             }
         }
         
         /// <summary>
-        /// totalSize is an int, so sums past int.MaxValue cannot be represented by this callback.
+        /// fileCount is an int passed on as received; zero or a negative value is not checked here.
         /// </summary>
-        public void DownAVIComplete(int channel, int status, int fileCount, int totalSize)
+        public void DownAVIComplete(int status, int channel, int fileCount, int reserve1)
         {
             if ((this.m_DownAVICompleteDelegate != null))
             {
-                this.m_DownAVICompleteDelegate(channel, status, fileCount, totalSize);
+                this.m_DownAVICompleteDelegate(status, channel, fileCount, reserve1);
             }
         }
         
