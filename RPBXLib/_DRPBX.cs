@@ -6,12 +6,12 @@ namespace RPBXLib
 	using System.Runtime.InteropServices.ComTypes;
 
 	/// <summary>
-	/// Dispinterface used for late-bound calls through IDispatch. TypeLibType 4112 combines the
+	/// Dispinterface used for late-bound calls through IDispatch. TypeLibType combines the
 	/// FDispatchable and FHidden flags. The Guid is the interface IID and must match the type
 	/// library.
 	/// </summary>
 	[Guid("CCB8A712-4C52-4E18-A5E0-6626E1A05E72")]
-	[TypeLibType(4112)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface _DRPBX
