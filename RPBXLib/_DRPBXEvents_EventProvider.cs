@@ -34,7 +34,7 @@ namespace RPBXLib {
             // A lookup failure comes back as an exception. The list is then not recreated, and the
             // calling add method stops before Advise.
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
