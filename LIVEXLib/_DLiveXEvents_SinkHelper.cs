@@ -120,11 +120,11 @@ namespace LIVEXLib
         /// or log entry is produced. An exception thrown by a handler is not caught here, so it
         /// propagates back out through the interface call to the control.
         /// </summary>
-        public void v82Suspicious(int a, int b, int c)
+        public void v82Suspicious(int iIndex, int iCam, int Reserve)
         {
             if (m_v82SuspiciousDelegate != null)
             {
-                m_v82SuspiciousDelegate(a, b, c);
+                m_v82SuspiciousDelegate(iIndex, iCam, Reserve);
                 return;
             }
         }
@@ -133,19 +133,19 @@ namespace LIVEXLib
         /// string, a DateTime, and two ints. The string may be null or empty and is handed on as
         /// received. The same shape is used by ZigbeeInfo, ZigbeeDataStoreInDevice and GPSData.
         /// </summary>
-        public void GPSDataStoreInDevice(int a, int b, int c, string d, System.DateTime e, int f, int g)
+        public void GPSDataStoreInDevice(int iIndex, int iCam, int iDataLenth, string DataStr, System.DateTime tm, int ExtraValue, int Reserve1)
         {
             if (m_GPSDataStoreInDeviceDelegate != null)
             {
-                m_GPSDataStoreInDeviceDelegate(a, b, c, d, e, f, g);
+                m_GPSDataStoreInDeviceDelegate(iIndex, iCam, iDataLenth, DataStr, tm, ExtraValue, Reserve1);
                 return;
             }
         }
-        public void ZigbeeInfo(int a, int b, int c, string d, System.DateTime e, int f, int g)
+        public void ZigbeeInfo(int iIndex, int iCam, int iDataLength, string DataStr, System.DateTime tm, int ExtraValue, int Reserve)
         {
             if (m_ZigbeeInfoDelegate != null)
             {
-                m_ZigbeeInfoDelegate(a, b, c, d, e, f, g);
+                m_ZigbeeInfoDelegate(iIndex, iCam, iDataLength, DataStr, tm, ExtraValue, Reserve);
                 return;
             }
         }
@@ -153,11 +153,11 @@ namespace LIVEXLib
         /// Same shape as GPSDataStoreInDevice, with one more trailing int. A handler with the
         /// seven-argument signature will not fit this delegate type.
         /// </summary>
-        public void ITBoxInfo(int a, int b, int c, string d, System.DateTime e, int f, int g, int h)
+        public void ITBoxInfo(int iIndex, int iCam, int iDataLength, string DataStr, System.DateTime tm, int Type, int ExtraValue, int Reserve)
         {
             if (m_ITBoxInfoDelegate != null)
             {
-                m_ITBoxInfoDelegate(a, b, c, d, e, f, g, h);
+                m_ITBoxInfoDelegate(iIndex, iCam, iDataLength, DataStr, tm, Type, ExtraValue, Reserve);
                 return;
             }
         }
@@ -166,19 +166,19 @@ namespace LIVEXLib
         /// events. Handlers must follow this order, because all the parameters are positional and
         /// several share the same type.
         /// </summary>
-        public void CounterInfo(int a, int b, int c, int d, int e, System.DateTime f, int g, int h)
+        public void CounterInfo(int iStatus, int iIndex, int iCam, int iIn, int iOut, System.DateTime tm, int iReserve1, int iReserve2)
         {
             if (m_CounterInfoDelegate != null)
             {
-                m_CounterInfoDelegate(a, b, c, d, e, f, g, h);
+                m_CounterInfoDelegate(iStatus, iIndex, iCam, iIn, iOut, tm, iReserve1, iReserve2);
                 return;
             }
         }
-        public void ZigbeeDataStoreInDevice(int a, int b, int c, string d, System.DateTime e, int f, int g)
+        public void ZigbeeDataStoreInDevice(int iIndex, int iCam, int iDataLength, string DataStr, System.DateTime EventTm, int ExtraValue, int Reserve)
         {
             if (m_ZigbeeDataStoreInDeviceDelegate != null)
             {
-                m_ZigbeeDataStoreInDeviceDelegate(a, b, c, d, e, f, g);
+                m_ZigbeeDataStoreInDeviceDelegate(iIndex, iCam, iDataLength, DataStr, EventTm, ExtraValue, Reserve);
                 return;
             }
         }
@@ -186,43 +186,43 @@ namespace LIVEXLib
         /// The string argument is forwarded as given, with no decoding or length check. Any
         /// interpretation of its contents belongs to the handler.
         /// </summary>
-        public void RecvRS485Data(int a, int b, int c, string d, int e)
+        public void RecvRS485Data(int Index, int rs485_index, int dataLength, string sData, int Reserve)
         {
             if (m_RecvRS485DataDelegate != null)
             {
-                m_RecvRS485DataDelegate(a, b, c, d, e);
+                m_RecvRS485DataDelegate(Index, rs485_index, dataLength, sData, Reserve);
                 return;
             }
         }
-        public void MouseLButtonDown(int a, int b, int c)
+        public void MouseLButtonDown(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseLButtonDownDelegate != null)
             {
-                m_MouseLButtonDownDelegate(a, b, c);
+                m_MouseLButtonDownDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseLButtonUp(int a, int b, int c)
+        public void MouseLButtonUp(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseLButtonUpDelegate != null)
             {
-                m_MouseLButtonUpDelegate(a, b, c);
+                m_MouseLButtonUpDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseRButtonUp(int a, int b, int c)
+        public void MouseRButtonUp(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseRButtonUpDelegate != null)
             {
-                m_MouseRButtonUpDelegate(a, b, c);
+                m_MouseRButtonUpDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseRButtonDown(int a, int b, int c)
+        public void MouseRButtonDown(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseRButtonDownDelegate != null)
             {
-                m_MouseRButtonDownDelegate(a, b, c);
+                m_MouseRButtonDownDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
@@ -230,35 +230,35 @@ namespace LIVEXLib
         /// Unlike the other mouse events, this one starts with two shorts and carries four
         /// arguments. The MouseXxx handlers with three ints do not match this delegate type.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
             {
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Shift, x, y);
                 return;
             }
         }
-        public void OCXMouseMove(int a, int b, int c)
+        public void OCXMouseMove(int dwFlag, int dwX, int dwY)
         {
             if (m_OCXMouseMoveDelegate != null)
             {
-                m_OCXMouseMoveDelegate(a, b, c);
+                m_OCXMouseMoveDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseLButtonDblClk(int a, int b, int c)
+        public void MouseLButtonDblClk(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseLButtonDblClkDelegate != null)
             {
-                m_MouseLButtonDblClkDelegate(a, b, c);
+                m_MouseLButtonDblClkDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseRButtonDblClk(int a, int b, int c)
+        public void MouseRButtonDblClk(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseRButtonDblClkDelegate != null)
             {
-                m_MouseRButtonDblClkDelegate(a, b, c);
+                m_MouseRButtonDblClkDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
@@ -266,11 +266,11 @@ namespace LIVEXLib
         /// The middle argument is a short, not an int. The delegate signature has to match it
         /// exactly, or the assignment will not compile.
         /// </summary>
-        public void WirelessScanFinish(int a, short b, int c)
+        public void WirelessScanFinish(int iIndex, short iAPCount, int iReserve)
         {
             if (m_WirelessScanFinishDelegate != null)
             {
-                m_WirelessScanFinishDelegate(a, b, c);
+                m_WirelessScanFinishDelegate(iIndex, iAPCount, iReserve);
                 return;
             }
         }
@@ -278,11 +278,11 @@ namespace LIVEXLib
         /// The last argument is a short. SDCardStatus and WirelessScanFinish put their short in
         /// different positions, so they cannot share one handler method.
         /// </summary>
-        public void SDCardStatus(int a, int b, short c)
+        public void SDCardStatus(int Index, int Status, short Reserve)
         {
             if (m_SDCardStatusDelegate != null)
             {
-                m_SDCardStatusDelegate(a, b, c);
+                m_SDCardStatusDelegate(Index, Status, Reserve);
                 return;
             }
         }
@@ -290,27 +290,27 @@ namespace LIVEXLib
         /// After the leading int come seven strings. Any of them may be null or empty, and each is
         /// forwarded without trimming or validation.
         /// </summary>
-        public void WirelessScanInfo(int a, string b, string c, string d, string e, string f, string g, string h)
+        public void WirelessScanInfo(int Index, string Name, string address, string Mode, string essid, string encry, string channel, string quality)
         {
             if (m_WirelessScanInfoDelegate != null)
             {
-                m_WirelessScanInfoDelegate(a, b, c, d, e, f, g, h);
+                m_WirelessScanInfoDelegate(Index, Name, address, Mode, essid, encry, channel, quality);
                 return;
             }
         }
-        public void MouseEnter(int a, int b, int c)
+        public void MouseEnter(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseEnterDelegate != null)
             {
-                m_MouseEnterDelegate(a, b, c);
+                m_MouseEnterDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
-        public void MouseLeave(int a, int b, int c)
+        public void MouseLeave(int dwFlag, int dwX, int dwY)
         {
             if (m_MouseLeaveDelegate != null)
             {
-                m_MouseLeaveDelegate(a, b, c);
+                m_MouseLeaveDelegate(dwFlag, dwX, dwY);
                 return;
             }
         }
@@ -338,27 +338,27 @@ namespace LIVEXLib
         /// Forwarded like any other three-int event. The sink attaches no meaning to the values,
         /// and passes any value, including zero or negative values, through unchanged.
         /// </summary>
-        public void CompressDataCallback(int a, int b, int c)
+        public void CompressDataCallback(int DataType, int pInfo1, int pInfo2)
         {
             if (m_CompressDataCallbackDelegate != null)
             {
-                m_CompressDataCallbackDelegate(a, b, c);
+                m_CompressDataCallbackDelegate(DataType, pInfo1, pInfo2);
                 return;
             }
         }
-        public void SvrType(int a, int b, int c, int d)
+        public void SvrType(int Type, int Version, int DeviceID, int Reserve)
         {
             if (m_SvrTypeDelegate != null)
             {
-                m_SvrTypeDelegate(a, b, c, d);
+                m_SvrTypeDelegate(Type, Version, DeviceID, Reserve);
                 return;
             }
         }
-        public void SvrNotSupport(int a, int b, int c)
+        public void SvrNotSupport(int Type, int Version, int DeviceID)
         {
             if (m_SvrNotSupportDelegate != null)
             {
-                m_SvrNotSupportDelegate(a, b, c);
+                m_SvrNotSupportDelegate(Type, Version, DeviceID);
                 return;
             }
         }
@@ -366,27 +366,27 @@ namespace LIVEXLib
         /// All four arguments are shorts. InputPinActiveChange and OutputPinActiveChange below use
         /// three shorts plus an int, so their handlers are not interchangeable with this one.
         /// </summary>
-        public void OutputPinStatusChange(short a, short b, short c, short d)
+        public void OutputPinStatusChange(short Module, short PinIndex, short Value, short Reserve)
         {
             if (m_OutputPinStatusChangeDelegate != null)
             {
-                m_OutputPinStatusChangeDelegate(a, b, c, d);
+                m_OutputPinStatusChangeDelegate(Module, PinIndex, Value, Reserve);
                 return;
             }
         }
-        public void InputPinActiveChange(short a, short b, short c, int d)
+        public void InputPinActiveChange(short Module, short Pin, short Value, int Reserve)
         {
             if (m_InputPinActiveChangeDelegate != null)
             {
-                m_InputPinActiveChangeDelegate(a, b, c, d);
+                m_InputPinActiveChangeDelegate(Module, Pin, Value, Reserve);
                 return;
             }
         }
-        public void OutputPinActiveChange(short a, short b, short c, int d)
+        public void OutputPinActiveChange(short Module, short Pin, short Value, int Reserve)
         {
             if (m_OutputPinActiveChangeDelegate != null)
             {
-                m_OutputPinActiveChangeDelegate(a, b, c, d);
+                m_OutputPinActiveChangeDelegate(Module, Pin, Value, Reserve);
                 return;
             }
         }
@@ -394,35 +394,35 @@ namespace LIVEXLib
         /// Two shorts followed by two ints. IOMonitorActiveChange and ScheduleActiveChange start
         /// with a single short, so each of these events needs its own handler signature.
         /// </summary>
-        public void CamRecordStatusChange(short a, short b, int c, int d)
+        public void CamRecordStatusChange(short CamIndex, short Value, int Reserve1, int Reserve2)
         {
             if (m_CamRecordStatusChangeDelegate != null)
             {
-                m_CamRecordStatusChangeDelegate(a, b, c, d);
+                m_CamRecordStatusChangeDelegate(CamIndex, Value, Reserve1, Reserve2);
                 return;
             }
         }
-        public void IOMonitorActiveChange(short a, int b, int c, int d)
+        public void IOMonitorActiveChange(short Value, int Reserve1, int Reserve2, int Reserve3)
         {
             if (m_IOMonitorActiveChangeDelegate != null)
             {
-                m_IOMonitorActiveChangeDelegate(a, b, c, d);
+                m_IOMonitorActiveChangeDelegate(Value, Reserve1, Reserve2, Reserve3);
                 return;
             }
         }
-        public void ScheduleActiveChange(short a, int b, int c, int d)
+        public void ScheduleActiveChange(short Value, int Reserve1, int Reserve2, int Reserve3)
         {
             if (m_ScheduleActiveChangeDelegate != null)
             {
-                m_ScheduleActiveChangeDelegate(a, b, c, d);
+                m_ScheduleActiveChangeDelegate(Value, Reserve1, Reserve2, Reserve3);
                 return;
             }
         }
-        public void CamMotionStatus(int a, int b, int c)
+        public void CamMotionStatus(int iCam, int iStatus, int iReserve)
         {
             if (m_CamMotionStatusDelegate != null)
             {
-                m_CamMotionStatusDelegate(a, b, c);
+                m_CamMotionStatusDelegate(iCam, iStatus, iReserve);
                 return;
             }
         }
@@ -431,51 +431,51 @@ namespace LIVEXLib
         /// Because the signatures are identical, one handler method can be attached to several of
         /// them. The handler then cannot tell which event fired unless separate handlers are used.
         /// </summary>
-        public void v82OutPinStatusUpdate(int a, int b, int c, int d, int e)
+        public void v82OutPinStatusUpdate(int Index, int iModule, int iPin, int iStatus, int Reserve)
         {
             if (m_v82OutPinStatusUpdateDelegate != null)
             {
-                m_v82OutPinStatusUpdateDelegate(a, b, c, d, e);
+                m_v82OutPinStatusUpdateDelegate(Index, iModule, iPin, iStatus, Reserve);
                 return;
             }
         }
-        public void v82InPinStatusUpdate(int a, int b, int c, int d, int e)
+        public void v82InPinStatusUpdate(int Index, int iModule, int iPin, int iStatus, int Reserve)
         {
             if (m_v82InPinStatusUpdateDelegate != null)
             {
-                m_v82InPinStatusUpdateDelegate(a, b, c, d, e);
+                m_v82InPinStatusUpdateDelegate(Index, iModule, iPin, iStatus, Reserve);
                 return;
             }
         }
-        public void V82InPinDisableUpdate(int a, int b, int c, int d, int e)
+        public void V82InPinDisableUpdate(int Index, int iModule, int iPin, int iEnable, int Reserve)
         {
             if (m_V82InPinDisableUpdateDelegate != null)
             {
-                m_V82InPinDisableUpdateDelegate(a, b, c, d, e);
+                m_V82InPinDisableUpdateDelegate(Index, iModule, iPin, iEnable, Reserve);
                 return;
             }
         }
-        public void V82OutPinDisableUpdate(int a, int b, int c, int d, int e)
+        public void V82OutPinDisableUpdate(int Index, int iModule, int iPin, int iEnable, int Reserve)
         {
             if (m_V82OutPinDisableUpdateDelegate != null)
             {
-                m_V82OutPinDisableUpdateDelegate(a, b, c, d, e);
+                m_V82OutPinDisableUpdateDelegate(Index, iModule, iPin, iEnable, Reserve);
                 return;
             }
         }
-        public void v82CamMonitor(int a, int b, int c, int d, int e, int f)
+        public void v82CamMonitor(int Index, int iCam, int iMonitor, int iType, int iAdjustEnable, int iReserve)
         {
             if (m_v82CamMonitorDelegate != null)
             {
-                m_v82CamMonitorDelegate(a, b, c, d, e, f);
+                m_v82CamMonitorDelegate(Index, iCam, iMonitor, iType, iAdjustEnable, iReserve);
                 return;
             }
         }
-        public void v82GUIWindowSizeUpdate(int a, int b, int c, int d)
+        public void v82GUIWindowSizeUpdate(int iWidth, int iHeight, int Reserve1, int Reserve2)
         {
             if (m_v82GUIWindowSizeUpdateDelegate != null)
             {
-                m_v82GUIWindowSizeUpdateDelegate(a, b, c, d);
+                m_v82GUIWindowSizeUpdateDelegate(iWidth, iHeight, Reserve1, Reserve2);
                 return;
             }
         }
@@ -483,19 +483,19 @@ namespace LIVEXLib
         /// The string sits fourth, between three leading ints and two trailing ints. It is
         /// forwarded as received, including a null.
         /// </summary>
-        public void v82ExtraEvent(int a, int b, int c, string d, int e, int f)
+        public void v82ExtraEvent(int Index, int iCmdID, int iValue, string sMsg, int Reserve1, int Reserve2)
         {
             if (m_v82ExtraEventDelegate != null)
             {
-                m_v82ExtraEventDelegate(a, b, c, d, e, f);
+                m_v82ExtraEventDelegate(Index, iCmdID, iValue, sMsg, Reserve1, Reserve2);
                 return;
             }
         }
-        public void v82ImgDefogStatus(int a, int b, int c, int d, int e)
+        public void v82ImgDefogStatus(int Index, int iCam, int Enable, int Reserve1, int Reserve2)
         {
             if (m_v82ImgDefogStatusDelegate != null)
             {
-                m_v82ImgDefogStatusDelegate(a, b, c, d, e);
+                m_v82ImgDefogStatusDelegate(Index, iCam, Enable, Reserve1, Reserve2);
                 return;
             }
         }
@@ -503,11 +503,11 @@ namespace LIVEXLib
         /// The fifth argument is a short here, while the defog event just above uses an int in the
         /// same position. Handlers written for one will not bind to the other.
         /// </summary>
-        public void v82ImgStabilizerStatus(int a, int b, int c, int d, short e)
+        public void v82ImgStabilizerStatus(int Index, int iCam, int iStatus, int Reserve1, short Reserve2)
         {
             if (m_v82ImgStabilizerStatusDelegate != null)
             {
-                m_v82ImgStabilizerStatusDelegate(a, b, c, d, e);
+                m_v82ImgStabilizerStatusDelegate(Index, iCam, iStatus, Reserve1, Reserve2);
                 return;
             }
         }
@@ -515,27 +515,27 @@ namespace LIVEXLib
         /// The codec event ends in a short, and the resolution event below ends in five ints. Each
         /// needs its own delegate type.
         /// </summary>
-        public void ChangeVideoCodecStatus(int a, int b, int c, short d)
+        public void ChangeVideoCodecStatus(int iCam, int iCodecID, int Status, short Reserve)
         {
             if (m_ChangeVideoCodecStatusDelegate != null)
             {
-                m_ChangeVideoCodecStatusDelegate(a, b, c, d);
+                m_ChangeVideoCodecStatusDelegate(iCam, iCodecID, Status, Reserve);
                 return;
             }
         }
-        public void ChangeVideoResolutionStatus(int a, int b, int c, int d, int e)
+        public void ChangeVideoResolutionStatus(int iCam, int iWidth, int iHeight, int iStatus, int Reserve)
         {
             if (m_ChangeVideoResolutionStatusDelegate != null)
             {
-                m_ChangeVideoResolutionStatusDelegate(a, b, c, d, e);
+                m_ChangeVideoResolutionStatusDelegate(iCam, iWidth, iHeight, iStatus, Reserve);
                 return;
             }
         }
-        public void GPSData(int a, int b, int c, string d, System.DateTime e, int f, int g)
+        public void GPSData(int iIndex, int iCam, int iType, string DataStr, System.DateTime tm, int ExtraValue, int Reserve1)
         {
             if (m_GPSDataDelegate != null)
             {
-                m_GPSDataDelegate(a, b, c, d, e, f, g);
+                m_GPSDataDelegate(iIndex, iCam, iType, DataStr, tm, ExtraValue, Reserve1);
                 return;
             }
         }
@@ -544,11 +544,11 @@ namespace LIVEXLib
         /// DateTime, string, string, int, int, int). The two doubles and the DateTime are passed
         /// through with no range or validity check.
         /// </summary>
-        public void GPSConvertData(int a, int b, double c, double d, System.DateTime e, string f, string g, int h, int i, int j)
+        public void GPSConvertData(int iIndex, int iCam, double longiValue, double latiValue, System.DateTime tm, string longiStr, string latiStr, int speed, int ExtraValue, int Reserve)
         {
             if (m_GPSConvertDataDelegate != null)
             {
-                m_GPSConvertDataDelegate(a, b, c, d, e, f, g, h, i, j);
+                m_GPSConvertDataDelegate(iIndex, iCam, longiValue, latiValue, tm, longiStr, latiStr, speed, ExtraValue, Reserve);
                 return;
             }
         }
@@ -557,35 +557,35 @@ namespace LIVEXLib
         /// The sink neither keeps nor releases them, so any lifetime handling of the picture or the
         /// object is left to the handler. Either one may be null.
         /// </summary>
-        public void WeigandData(int a, int b, int c, int d, System.DateTime e, int f, stdole.StdPicture g, int h, object i)
+        public void WeigandData(int iIndex, int iCam, int CardNo, int ConvertCardNo, System.DateTime tm, int Type, stdole.StdPicture Pic, int Reserve1, object Reserve2)
         {
             if (m_WeigandDataDelegate != null)
             {
-                m_WeigandDataDelegate(a, b, c, d, e, f, g, h, i);
+                m_WeigandDataDelegate(iIndex, iCam, CardNo, ConvertCardNo, tm, Type, Pic, Reserve1, Reserve2);
                 return;
             }
         }
-        public void v82CurrentImageSize(int a, int b, int c, int d)
+        public void v82CurrentImageSize(int iWidth, int iHeight, int iReserve1, int iReserve2)
         {
             if (m_v82CurrentImageSizeDelegate != null)
             {
-                m_v82CurrentImageSizeDelegate(a, b, c, d);
+                m_v82CurrentImageSizeDelegate(iWidth, iHeight, iReserve1, iReserve2);
                 return;
             }
         }
-        public void v82SVRCfgChanged(int a, int b, int c)
+        public void v82SVRCfgChanged(int iType, int iReserve1, int iReserve2)
         {
             if (m_v82SVRCfgChangedDelegate != null)
             {
-                m_v82SVRCfgChangedDelegate(a, b, c);
+                m_v82SVRCfgChangedDelegate(iType, iReserve1, iReserve2);
                 return;
             }
         }
-        public void OpenGoogleMap(int a, int b, int c)
+        public void OpenGoogleMap(int iIndex, int iCam, int Reserve)
         {
             if (m_OpenGoogleMapDelegate != null)
             {
-                m_OpenGoogleMapDelegate(a, b, c);
+                m_OpenGoogleMapDelegate(iIndex, iCam, Reserve);
                 return;
             }
         }
@@ -593,27 +593,27 @@ namespace LIVEXLib
         /// Five float arguments are followed by an object. As with WeigandData, the object is
         /// forwarded without inspection or conversion.
         /// </summary>
-        public void GPSData2(int a, int b, float c, float d, float e, float f, float g, object h)
+        public void GPSData2(int iIndex, int iCam, float PosX, float PosY, float speed, float Altitude, float Reserve1, object Reserve2)
         {
             if (m_GPSData2Delegate != null)
             {
-                m_GPSData2Delegate(a, b, c, d, e, f, g, h);
+                m_GPSData2Delegate(iIndex, iCam, PosX, PosY, speed, Altitude, Reserve1, Reserve2);
                 return;
             }
         }
-        public void v82Intruder(int a, int b, int c)
+        public void v82Intruder(int iIndex, int iCam, int Reserve)
         {
             if (m_v82IntruderDelegate != null)
             {
-                m_v82IntruderDelegate(a, b, c);
+                m_v82IntruderDelegate(iIndex, iCam, Reserve);
                 return;
             }
         }
-        public void v82ObjectLost(int a, int b, int c)
+        public void v82ObjectLost(int iIndex, int iCam, int Reserve)
         {
             if (m_v82ObjectLostDelegate != null)
             {
-                m_v82ObjectLostDelegate(a, b, c);
+                m_v82ObjectLostDelegate(iIndex, iCam, Reserve);
                 return;
             }
         }
@@ -729,11 +729,11 @@ namespace LIVEXLib
         /// The bool comes first and the int second. COM booleans are marshalled to a .NET bool
         /// before they reach this method.
         /// </summary>
-        public void OutControlTime(bool a, int b)
+        public void OutControlTime(bool State, int time)
         {
             if (m_OutControlTimeDelegate != null)
             {
-                m_OutControlTimeDelegate(a, b);
+                m_OutControlTimeDelegate(State, time);
                 return;
             }
         }
@@ -741,11 +741,11 @@ namespace LIVEXLib
         /// The order here is short, bool, int. A handler must take the parameters in exactly this
         /// order.
         /// </summary>
-        public void OnPTZTime(short a, bool b, int c)
+        public void OnPTZTime(short CamIndex, bool Status, int time)
         {
             if (m_OnPTZTimeDelegate != null)
             {
-                m_OnPTZTimeDelegate(a, b, c);
+                m_OnPTZTimeDelegate(CamIndex, Status, time);
                 return;
             }
         }
@@ -753,11 +753,11 @@ namespace LIVEXLib
         /// The first argument is a bool, followed by three strings and two shorts. Each string may
         /// be null and is forwarded unchanged.
         /// </summary>
-        public void OnSensorAlarm(bool a, string b, string c, string d, short e, short f)
+        public void OnSensorAlarm(bool Alarm, string PinName, string Date, string time, short Module, short PinNum)
         {
             if (m_OnSensorAlarmDelegate != null)
             {
-                m_OnSensorAlarmDelegate(a, b, c, d, e, f);
+                m_OnSensorAlarmDelegate(Alarm, PinName, Date, time, Module, PinNum);
                 return;
             }
         }
@@ -765,19 +765,19 @@ namespace LIVEXLib
         /// OnReleasePTZ and OnAudioError both take a single short. One handler method could be
         /// attached to both, but it could not tell them apart.
         /// </summary>
-        public void OnReleasePTZ(short a)
+        public void OnReleasePTZ(short CamIndex)
         {
             if (m_OnReleasePTZDelegate != null)
             {
-                m_OnReleasePTZDelegate(a);
+                m_OnReleasePTZDelegate(CamIndex);
                 return;
             }
         }
-        public void OnAudioError(short a)
+        public void OnAudioError(short Type)
         {
             if (m_OnAudioErrorDelegate != null)
             {
-                m_OnAudioErrorDelegate(a);
+                m_OnAudioErrorDelegate(Type);
                 return;
             }
         }
@@ -825,19 +825,19 @@ namespace LIVEXLib
         /// The picture and both strings are forwarded as received. The sink keeps no reference to
         /// the picture after the call returns.
         /// </summary>
-        public void OnGetPicture(stdole.StdPicture a, string b, string c)
+        public void OnGetPicture(stdole.StdPicture mPict, string mTime, string mDate)
         {
             if (m_OnGetPictureDelegate != null)
             {
-                m_OnGetPictureDelegate(a, b, c);
+                m_OnGetPictureDelegate(mPict, mTime, mDate);
                 return;
             }
         }
-        public void OnSvrCamMotion(int a)
+        public void OnSvrCamMotion(int mCamIndex)
         {
             if (m_OnSvrCamMotionDelegate != null)
             {
-                m_OnSvrCamMotionDelegate(a);
+                m_OnSvrCamMotionDelegate(mCamIndex);
                 return;
             }
         }
@@ -846,11 +846,11 @@ namespace LIVEXLib
         /// positional mistake in a handler will show up as a compile error rather than as silently
         /// wrong values.
         /// </summary>
-        public void OnIOEvent(short a, short b, string c, string d, string e, string f, int g, int h)
+        public void OnIOEvent(short EventID, short ClientIndex, string IP, string IOName, string Date, string time, int ModuleNum, int IONum)
         {
             if (m_OnIOEventDelegate != null)
             {
-                m_OnIOEventDelegate(a, b, c, d, e, f, g, h);
+                m_OnIOEventDelegate(EventID, ClientIndex, IP, IOName, Date, time, ModuleNum, IONum);
                 return;
             }
         }
@@ -859,19 +859,19 @@ namespace LIVEXLib
         /// context. The value is forwarded without a range check, so zero or negative values reach
         /// the handler as is.
         /// </summary>
-        public void CountDown(int a)
+        public void CountDown(int time)
         {
             if (m_CountDownDelegate != null)
             {
-                m_CountDownDelegate(a);
+                m_CountDownDelegate(time);
                 return;
             }
         }
-        public void TooManyUsers(int a)
+        public void TooManyUsers(int MaxUser)
         {
             if (m_TooManyUsersDelegate != null)
             {
-                m_TooManyUsersDelegate(a);
+                m_TooManyUsersDelegate(MaxUser);
                 return;
             }
         }
@@ -886,11 +886,11 @@ namespace LIVEXLib
         /// <summary>
         /// Both ints are passed on unchanged. The sink does not compare them or act on them.
         /// </summary>
-        public void OnInvalidVersion(int a, int b)
+        public void OnInvalidVersion(int ClientVersion, int ServerVersion)
         {
             if (m_OnInvalidVersionDelegate != null)
             {
-                m_OnInvalidVersionDelegate(a, b);
+                m_OnInvalidVersionDelegate(ClientVersion, ServerVersion);
                 return;
             }
         }
@@ -906,11 +906,11 @@ namespace LIVEXLib
         /// Like the other events, this handler runs on whatever thread the control uses to raise
         /// the event. The sink does not marshal the call to another thread.
         /// </summary>
-        public void DataCallback(int a, int b, int c, int d)
+        public void DataCallback(int DataType, int pInfo1, int pInfo2, int pInfo3)
         {
             if (m_DataCallbackDelegate != null)
             {
-                m_DataCallbackDelegate(a, b, c, d);
+                m_DataCallbackDelegate(DataType, pInfo1, pInfo2, pInfo3);
                 return;
             }
         }
