@@ -69,7 +69,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82SuspiciousEventHandler v82Suspicious {
         add {
-            _DLiveXEvents_v82SuspiciousEventHandler handler = value;
             // The lock is the provider instance itself, so every add and remove on this provider,
             // for any event, runs one at a time.
             System.Threading.Monitor.Enter(this);
@@ -92,7 +91,7 @@ namespace LIVEXLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only this event's delegate field is set on the helper, and the remove accessors
                 // find a helper by that field alone.
-                sinkHelper.m_v82SuspiciousDelegate = handler;
+                sinkHelper.m_v82SuspiciousDelegate = value;
                 // Listed only after Advise returned, so every entry in the list holds a cookie
                 // from a completed Advise.
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -111,7 +110,6 @@ namespace LIVEXLib {
         /// match, a null handler, or nothing added yet leaves everything unchanged.
         /// </summary>
         remove {
-            _DLiveXEvents_v82SuspiciousEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Null before the first add and after the last sink was released; there is then
@@ -133,7 +131,7 @@ namespace LIVEXLib {
                             // so a new delegate built from the same method on the same object also
                             // matches.
                             if (((sinkHelper.m_v82SuspiciousDelegate != null) 
-                                        && sinkHelper.m_v82SuspiciousDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82SuspiciousDelegate.Equals(value))) {
                                 // Taken out of the list before Unadvise; if Unadvise throws, the
                                 // helper is already gone from the list and the exception leaves
                                 // through the finally.
@@ -180,7 +178,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_GPSDataStoreInDeviceEventHandler GPSDataStoreInDevice {
         add {
-            _DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -192,7 +189,7 @@ namespace LIVEXLib {
                 sinkHelper.m_dwCookie = cookie;
                 // Only m_GPSDataStoreInDeviceDelegate is set, which is what
                 // the GPSDataStoreInDevice remove accessor matches on.
-                sinkHelper.m_GPSDataStoreInDeviceDelegate = handler;
+                sinkHelper.m_GPSDataStoreInDeviceDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -205,7 +202,6 @@ namespace LIVEXLib {
         /// connection point is released only when that sink was the last of any event.
         /// </summary>
         remove {
-            _DLiveXEvents_GPSDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -215,7 +211,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_GPSDataStoreInDeviceDelegate != null) 
-                                        && sinkHelper.m_GPSDataStoreInDeviceDelegate.Equals(handler))) {
+                                        && sinkHelper.m_GPSDataStoreInDeviceDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -244,7 +240,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ZigbeeInfoEventHandler ZigbeeInfo {
         add {
-            _DLiveXEvents_ZigbeeInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -254,7 +249,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ZigbeeInfoDelegate = handler;
+                sinkHelper.m_ZigbeeInfoDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -267,7 +262,6 @@ namespace LIVEXLib {
         /// never added leaves the list untouched.
         /// </summary>
         remove {
-            _DLiveXEvents_ZigbeeInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -278,7 +272,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // A null stored delegate means the helper belongs to another event.
                             if (((sinkHelper.m_ZigbeeInfoDelegate != null) 
-                                        && sinkHelper.m_ZigbeeInfoDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ZigbeeInfoDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -307,7 +301,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ITBoxInfoEventHandler ITBoxInfo {
         add {
-            _DLiveXEvents_ITBoxInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -317,7 +310,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ITBoxInfoDelegate = handler;
+                sinkHelper.m_ITBoxInfoDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -330,7 +323,6 @@ namespace LIVEXLib {
         /// connection point alive.
         /// </summary>
         remove {
-            _DLiveXEvents_ITBoxInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -340,7 +332,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ITBoxInfoDelegate != null) 
-                                        && sinkHelper.m_ITBoxInfoDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ITBoxInfoDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -369,7 +361,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CounterInfoEventHandler CounterInfo {
         add {
-            _DLiveXEvents_CounterInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -379,7 +370,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CounterInfoDelegate = handler;
+                sinkHelper.m_CounterInfoDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -392,7 +383,6 @@ namespace LIVEXLib {
         /// the connection point is released and m_ConnectionPoint becomes null.
         /// </summary>
         remove {
-            _DLiveXEvents_CounterInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -402,7 +392,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CounterInfoDelegate != null) 
-                                        && sinkHelper.m_CounterInfoDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CounterInfoDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -430,7 +420,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler ZigbeeDataStoreInDevice {
         add {
-            _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -440,7 +429,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ZigbeeDataStoreInDeviceDelegate = handler;
+                sinkHelper.m_ZigbeeDataStoreInDeviceDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -453,7 +442,6 @@ namespace LIVEXLib {
         /// happens when the list is null or empty.
         /// </summary>
         remove {
-            _DLiveXEvents_ZigbeeDataStoreInDeviceEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -465,7 +453,7 @@ namespace LIVEXLib {
                             // Only helpers made by the ZigbeeDataStoreInDevice add accessor have this
                             // field set.
                             if (((sinkHelper.m_ZigbeeDataStoreInDeviceDelegate != null) 
-                                        && sinkHelper.m_ZigbeeDataStoreInDeviceDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ZigbeeDataStoreInDeviceDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -494,7 +482,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_RecvRS485DataEventHandler RecvRS485Data {
         add {
-            _DLiveXEvents_RecvRS485DataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -504,7 +491,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_RecvRS485DataDelegate = handler;
+                sinkHelper.m_RecvRS485DataDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -516,7 +503,6 @@ namespace LIVEXLib {
         /// Removes the first RecvRS485Data sink equal to the handler and unadvises its cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_RecvRS485DataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -526,7 +512,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_RecvRS485DataDelegate != null) 
-                                        && sinkHelper.m_RecvRS485DataDelegate.Equals(handler))) {
+                                        && sinkHelper.m_RecvRS485DataDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -555,7 +541,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseLButtonDownEventHandler MouseLButtonDown {
         add {
-            _DLiveXEvents_MouseLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -565,7 +550,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseLButtonDownDelegate = handler;
+                sinkHelper.m_MouseLButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -578,7 +563,6 @@ namespace LIVEXLib {
         /// handler.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -588,7 +572,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseLButtonDownDelegate != null) 
-                                        && sinkHelper.m_MouseLButtonDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseLButtonDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -617,7 +601,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseLButtonUpEventHandler MouseLButtonUp {
         add {
-            _DLiveXEvents_MouseLButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -627,7 +610,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseLButtonUpDelegate = handler;
+                sinkHelper.m_MouseLButtonUpDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -640,7 +623,6 @@ namespace LIVEXLib {
         /// event also releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseLButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -651,7 +633,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Delegate equality compares target and method, not delegate identity.
                             if (((sinkHelper.m_MouseLButtonUpDelegate != null) 
-                                        && sinkHelper.m_MouseLButtonUpDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseLButtonUpDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -679,7 +661,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseRButtonUpEventHandler MouseRButtonUp {
         add {
-            _DLiveXEvents_MouseRButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -689,7 +670,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseRButtonUpDelegate = handler;
+                sinkHelper.m_MouseRButtonUpDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -702,7 +683,6 @@ namespace LIVEXLib {
         /// skipped by the null check.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseRButtonUpEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -712,7 +692,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseRButtonUpDelegate != null) 
-                                        && sinkHelper.m_MouseRButtonUpDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseRButtonUpDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -741,7 +721,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseRButtonDownEventHandler MouseRButtonDown {
         add {
-            _DLiveXEvents_MouseRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -751,7 +730,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseRButtonDownDelegate = handler;
+                sinkHelper.m_MouseRButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -764,7 +743,6 @@ namespace LIVEXLib {
         /// point stay as they are.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -774,7 +752,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseRButtonDownDelegate != null) 
-                                        && sinkHelper.m_MouseRButtonDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseRButtonDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -802,7 +780,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseDownEventHandler MouseDown {
         add {
-            _DLiveXEvents_MouseDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -812,7 +789,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseDownDelegate = handler;
+                sinkHelper.m_MouseDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -825,7 +802,6 @@ namespace LIVEXLib {
         /// connection.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -837,7 +813,7 @@ namespace LIVEXLib {
                             // Fields of other events stay null on this helper, so this test picks
                             // MouseDown sinks only.
                             if (((sinkHelper.m_MouseDownDelegate != null) 
-                                        && sinkHelper.m_MouseDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -865,7 +841,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OCXMouseMoveEventHandler OCXMouseMove {
         add {
-            _DLiveXEvents_OCXMouseMoveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -875,7 +850,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OCXMouseMoveDelegate = handler;
+                sinkHelper.m_OCXMouseMoveDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -888,7 +863,6 @@ namespace LIVEXLib {
         /// no sink of any event remains.
         /// </summary>
         remove {
-            _DLiveXEvents_OCXMouseMoveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -898,7 +872,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OCXMouseMoveDelegate != null) 
-                                        && sinkHelper.m_OCXMouseMoveDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OCXMouseMoveDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -927,7 +901,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseLButtonDblClkEventHandler MouseLButtonDblClk {
         add {
-            _DLiveXEvents_MouseLButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -937,7 +910,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseLButtonDblClkDelegate = handler;
+                sinkHelper.m_MouseLButtonDblClkDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -949,7 +922,6 @@ namespace LIVEXLib {
         /// Removes the earliest MouseLButtonDblClk sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseLButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -959,7 +931,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseLButtonDblClkDelegate != null) 
-                                        && sinkHelper.m_MouseLButtonDblClkDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseLButtonDblClkDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -988,7 +960,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseRButtonDblClkEventHandler MouseRButtonDblClk {
         add {
-            _DLiveXEvents_MouseRButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -998,7 +969,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseRButtonDblClkDelegate = handler;
+                sinkHelper.m_MouseRButtonDblClkDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1010,7 +981,6 @@ namespace LIVEXLib {
         /// Removes one MouseRButtonDblClk sink equal to the handler and unadvises it.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseRButtonDblClkEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1022,7 +992,7 @@ namespace LIVEXLib {
                             // A null handler never matches, because the stored delegate is tested
                             // before Equals.
                             if (((sinkHelper.m_MouseRButtonDblClkDelegate != null) 
-                                        && sinkHelper.m_MouseRButtonDblClkDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseRButtonDblClkDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1050,7 +1020,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_WirelessScanFinishEventHandler WirelessScanFinish {
         add {
-            _DLiveXEvents_WirelessScanFinishEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1060,7 +1029,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_WirelessScanFinishDelegate = handler;
+                sinkHelper.m_WirelessScanFinishDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1073,7 +1042,6 @@ namespace LIVEXLib {
         /// survives while other sinks remain.
         /// </summary>
         remove {
-            _DLiveXEvents_WirelessScanFinishEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1083,7 +1051,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_WirelessScanFinishDelegate != null) 
-                                        && sinkHelper.m_WirelessScanFinishDelegate.Equals(handler))) {
+                                        && sinkHelper.m_WirelessScanFinishDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1111,7 +1079,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_SDCardStatusEventHandler SDCardStatus {
         add {
-            _DLiveXEvents_SDCardStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1121,7 +1088,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_SDCardStatusDelegate = handler;
+                sinkHelper.m_SDCardStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1133,7 +1100,6 @@ namespace LIVEXLib {
         /// Removes one SDCardStatus sink per call, the earliest match.
         /// </summary>
         remove {
-            _DLiveXEvents_SDCardStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1143,7 +1109,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_SDCardStatusDelegate != null) 
-                                        && sinkHelper.m_SDCardStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_SDCardStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1171,7 +1137,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_WirelessScanInfoEventHandler WirelessScanInfo {
         add {
-            _DLiveXEvents_WirelessScanInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1181,7 +1146,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_WirelessScanInfoDelegate = handler;
+                sinkHelper.m_WirelessScanInfoDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1194,7 +1159,6 @@ namespace LIVEXLib {
         /// the connection point is released as well.
         /// </summary>
         remove {
-            _DLiveXEvents_WirelessScanInfoEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1205,7 +1169,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only helpers carrying a WirelessScanInfo delegate can match here.
                             if (((sinkHelper.m_WirelessScanInfoDelegate != null) 
-                                        && sinkHelper.m_WirelessScanInfoDelegate.Equals(handler))) {
+                                        && sinkHelper.m_WirelessScanInfoDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1233,7 +1197,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseEnterEventHandler MouseEnter {
         add {
-            _DLiveXEvents_MouseEnterEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1243,7 +1206,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseEnterDelegate = handler;
+                sinkHelper.m_MouseEnterDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1255,7 +1218,6 @@ namespace LIVEXLib {
         /// Removes one matching MouseEnter sink; no match changes nothing.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseEnterEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1265,7 +1227,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseEnterDelegate != null) 
-                                        && sinkHelper.m_MouseEnterDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseEnterDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1294,7 +1256,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_MouseLeaveEventHandler MouseLeave {
         add {
-            _DLiveXEvents_MouseLeaveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1304,7 +1265,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_MouseLeaveDelegate = handler;
+                sinkHelper.m_MouseLeaveDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1316,7 +1277,6 @@ namespace LIVEXLib {
         /// Removes the earliest MouseLeave sink equal to the handler and unadvises its cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_MouseLeaveEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1326,7 +1286,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_MouseLeaveDelegate != null) 
-                                        && sinkHelper.m_MouseLeaveDelegate.Equals(handler))) {
+                                        && sinkHelper.m_MouseLeaveDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1354,7 +1314,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_NetworkSettingChangeEventHandler NetworkSettingChange {
         add {
-            _DLiveXEvents_NetworkSettingChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1364,7 +1323,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_NetworkSettingChangeDelegate = handler;
+                sinkHelper.m_NetworkSettingChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1377,7 +1336,6 @@ namespace LIVEXLib {
         /// stays while other sinks exist.
         /// </summary>
         remove {
-            _DLiveXEvents_NetworkSettingChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1388,7 +1346,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Equal delegates share target and method.
                             if (((sinkHelper.m_NetworkSettingChangeDelegate != null) 
-                                        && sinkHelper.m_NetworkSettingChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_NetworkSettingChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1416,7 +1374,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CFDiskFullEventHandler CFDiskFull {
         add {
-            _DLiveXEvents_CFDiskFullEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1426,7 +1383,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CFDiskFullDelegate = handler;
+                sinkHelper.m_CFDiskFullDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1438,7 +1395,6 @@ namespace LIVEXLib {
         /// Removes one CFDiskFull sink per call, in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_CFDiskFullEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1448,7 +1404,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CFDiskFullDelegate != null) 
-                                        && sinkHelper.m_CFDiskFullDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CFDiskFullDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1476,7 +1432,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CompressDataCallbackEventHandler CompressDataCallback {
         add {
-            _DLiveXEvents_CompressDataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1486,7 +1441,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CompressDataCallbackDelegate = handler;
+                sinkHelper.m_CompressDataCallbackDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1499,7 +1454,6 @@ namespace LIVEXLib {
         /// event also releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_CompressDataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1509,7 +1463,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CompressDataCallbackDelegate != null) 
-                                        && sinkHelper.m_CompressDataCallbackDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CompressDataCallbackDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1537,7 +1491,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_SvrTypeEventHandler SvrType {
         add {
-            _DLiveXEvents_SvrTypeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1547,7 +1500,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_SvrTypeDelegate = handler;
+                sinkHelper.m_SvrTypeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1559,7 +1512,6 @@ namespace LIVEXLib {
         /// Removes one SvrType sink that matches the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_SvrTypeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1570,7 +1522,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Helpers from other events leave this field null and are passed over.
                             if (((sinkHelper.m_SvrTypeDelegate != null) 
-                                        && sinkHelper.m_SvrTypeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_SvrTypeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1599,7 +1551,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_SvrNotSupportEventHandler SvrNotSupport {
         add {
-            _DLiveXEvents_SvrNotSupportEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1609,7 +1560,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_SvrNotSupportDelegate = handler;
+                sinkHelper.m_SvrNotSupportDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1621,7 +1572,6 @@ namespace LIVEXLib {
         /// Removes the earliest SvrNotSupport sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_SvrNotSupportEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1631,7 +1581,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_SvrNotSupportDelegate != null) 
-                                        && sinkHelper.m_SvrNotSupportDelegate.Equals(handler))) {
+                                        && sinkHelper.m_SvrNotSupportDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1659,7 +1609,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OutputPinStatusChangeEventHandler OutputPinStatusChange {
         add {
-            _DLiveXEvents_OutputPinStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1669,7 +1618,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OutputPinStatusChangeDelegate = handler;
+                sinkHelper.m_OutputPinStatusChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1681,7 +1630,6 @@ namespace LIVEXLib {
         /// Removes one OutputPinStatusChange sink per call; call it once for each add.
         /// </summary>
         remove {
-            _DLiveXEvents_OutputPinStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1691,7 +1639,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OutputPinStatusChangeDelegate != null) 
-                                        && sinkHelper.m_OutputPinStatusChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OutputPinStatusChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1719,7 +1667,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_InputPinActiveChangeEventHandler InputPinActiveChange {
         add {
-            _DLiveXEvents_InputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1729,7 +1676,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_InputPinActiveChangeDelegate = handler;
+                sinkHelper.m_InputPinActiveChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1742,7 +1689,6 @@ namespace LIVEXLib {
         /// nothing happens.
         /// </summary>
         remove {
-            _DLiveXEvents_InputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1754,7 +1700,7 @@ namespace LIVEXLib {
                             // Only sinks added through the InputPinActiveChange add accessor carry this
                             // field.
                             if (((sinkHelper.m_InputPinActiveChangeDelegate != null) 
-                                        && sinkHelper.m_InputPinActiveChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_InputPinActiveChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1782,7 +1728,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OutputPinActiveChangeEventHandler OutputPinActiveChange {
         add {
-            _DLiveXEvents_OutputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1792,7 +1737,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OutputPinActiveChangeDelegate = handler;
+                sinkHelper.m_OutputPinActiveChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1804,7 +1749,6 @@ namespace LIVEXLib {
         /// Removes one OutputPinActiveChange sink equal to the handler and unadvises it.
         /// </summary>
         remove {
-            _DLiveXEvents_OutputPinActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1814,7 +1758,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OutputPinActiveChangeDelegate != null) 
-                                        && sinkHelper.m_OutputPinActiveChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OutputPinActiveChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1843,7 +1787,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CamRecordStatusChangeEventHandler CamRecordStatusChange {
         add {
-            _DLiveXEvents_CamRecordStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1853,7 +1796,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CamRecordStatusChangeDelegate = handler;
+                sinkHelper.m_CamRecordStatusChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1866,7 +1809,6 @@ namespace LIVEXLib {
         /// point goes only with the last sink.
         /// </summary>
         remove {
-            _DLiveXEvents_CamRecordStatusChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1876,7 +1818,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CamRecordStatusChangeDelegate != null) 
-                                        && sinkHelper.m_CamRecordStatusChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CamRecordStatusChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1904,7 +1846,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_IOMonitorActiveChangeEventHandler IOMonitorActiveChange {
         add {
-            _DLiveXEvents_IOMonitorActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1914,7 +1855,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_IOMonitorActiveChangeDelegate = handler;
+                sinkHelper.m_IOMonitorActiveChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1926,7 +1867,6 @@ namespace LIVEXLib {
         /// Removes one IOMonitorActiveChange sink per call, the first in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_IOMonitorActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1937,7 +1877,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // A null stored delegate marks a helper of another event.
                             if (((sinkHelper.m_IOMonitorActiveChangeDelegate != null) 
-                                        && sinkHelper.m_IOMonitorActiveChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_IOMonitorActiveChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -1965,7 +1905,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ScheduleActiveChangeEventHandler ScheduleActiveChange {
         add {
-            _DLiveXEvents_ScheduleActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -1975,7 +1914,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ScheduleActiveChangeDelegate = handler;
+                sinkHelper.m_ScheduleActiveChangeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -1987,7 +1926,6 @@ namespace LIVEXLib {
         /// Removes the first ScheduleActiveChange sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_ScheduleActiveChangeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -1997,7 +1935,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ScheduleActiveChangeDelegate != null) 
-                                        && sinkHelper.m_ScheduleActiveChangeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ScheduleActiveChangeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2025,7 +1963,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CamMotionStatusEventHandler CamMotionStatus {
         add {
-            _DLiveXEvents_CamMotionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2035,7 +1972,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CamMotionStatusDelegate = handler;
+                sinkHelper.m_CamMotionStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2048,7 +1985,6 @@ namespace LIVEXLib {
         /// connection point is released.
         /// </summary>
         remove {
-            _DLiveXEvents_CamMotionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2058,7 +1994,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CamMotionStatusDelegate != null) 
-                                        && sinkHelper.m_CamMotionStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CamMotionStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2086,7 +2022,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82OutPinStatusUpdateEventHandler v82OutPinStatusUpdate {
         add {
-            _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2096,7 +2031,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82OutPinStatusUpdateDelegate = handler;
+                sinkHelper.m_v82OutPinStatusUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2109,7 +2044,6 @@ namespace LIVEXLib {
         /// cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_v82OutPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2121,7 +2055,7 @@ namespace LIVEXLib {
                             // Delegates built from the same method on the same target compare
                             // equal here.
                             if (((sinkHelper.m_v82OutPinStatusUpdateDelegate != null) 
-                                        && sinkHelper.m_v82OutPinStatusUpdateDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82OutPinStatusUpdateDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2149,7 +2083,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82InPinStatusUpdateEventHandler v82InPinStatusUpdate {
         add {
-            _DLiveXEvents_v82InPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2159,7 +2092,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82InPinStatusUpdateDelegate = handler;
+                sinkHelper.m_v82InPinStatusUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2171,7 +2104,6 @@ namespace LIVEXLib {
         /// Removes one v82InPinStatusUpdate sink per call; no match leaves everything unchanged.
         /// </summary>
         remove {
-            _DLiveXEvents_v82InPinStatusUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2181,7 +2113,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82InPinStatusUpdateDelegate != null) 
-                                        && sinkHelper.m_v82InPinStatusUpdateDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82InPinStatusUpdateDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2209,7 +2141,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_V82InPinDisableUpdateEventHandler V82InPinDisableUpdate {
         add {
-            _DLiveXEvents_V82InPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2219,7 +2150,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_V82InPinDisableUpdateDelegate = handler;
+                sinkHelper.m_V82InPinDisableUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2231,7 +2162,6 @@ namespace LIVEXLib {
         /// Removes the first V82InPinDisableUpdate sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_V82InPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2241,7 +2171,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_V82InPinDisableUpdateDelegate != null) 
-                                        && sinkHelper.m_V82InPinDisableUpdateDelegate.Equals(handler))) {
+                                        && sinkHelper.m_V82InPinDisableUpdateDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2269,7 +2199,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_V82OutPinDisableUpdateEventHandler V82OutPinDisableUpdate {
         add {
-            _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2279,7 +2208,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_V82OutPinDisableUpdateDelegate = handler;
+                sinkHelper.m_V82OutPinDisableUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2292,7 +2221,6 @@ namespace LIVEXLib {
         /// connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_V82OutPinDisableUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2303,7 +2231,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only helpers carrying this delegate field can match.
                             if (((sinkHelper.m_V82OutPinDisableUpdateDelegate != null) 
-                                        && sinkHelper.m_V82OutPinDisableUpdateDelegate.Equals(handler))) {
+                                        && sinkHelper.m_V82OutPinDisableUpdateDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2331,7 +2259,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82CamMonitorEventHandler v82CamMonitor {
         add {
-            _DLiveXEvents_v82CamMonitorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2341,7 +2268,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82CamMonitorDelegate = handler;
+                sinkHelper.m_v82CamMonitorDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2353,7 +2280,6 @@ namespace LIVEXLib {
         /// Removes the earliest v82CamMonitor sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_v82CamMonitorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2363,7 +2289,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82CamMonitorDelegate != null) 
-                                        && sinkHelper.m_v82CamMonitorDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82CamMonitorDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2391,7 +2317,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler v82GUIWindowSizeUpdate {
         add {
-            _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2401,7 +2326,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82GUIWindowSizeUpdateDelegate = handler;
+                sinkHelper.m_v82GUIWindowSizeUpdateDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2413,7 +2338,6 @@ namespace LIVEXLib {
         /// Removes one v82GUIWindowSizeUpdate sink per call and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_v82GUIWindowSizeUpdateEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2423,7 +2347,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82GUIWindowSizeUpdateDelegate != null) 
-                                        && sinkHelper.m_v82GUIWindowSizeUpdateDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82GUIWindowSizeUpdateDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2451,7 +2375,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82ExtraEventEventHandler v82ExtraEvent {
         add {
-            _DLiveXEvents_v82ExtraEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2461,7 +2384,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82ExtraEventDelegate = handler;
+                sinkHelper.m_v82ExtraEventDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2474,7 +2397,6 @@ namespace LIVEXLib {
         /// also releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_v82ExtraEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2485,7 +2407,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Sinks of other events have this field null.
                             if (((sinkHelper.m_v82ExtraEventDelegate != null) 
-                                        && sinkHelper.m_v82ExtraEventDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82ExtraEventDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2513,7 +2435,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82ImgDefogStatusEventHandler v82ImgDefogStatus {
         add {
-            _DLiveXEvents_v82ImgDefogStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2523,7 +2444,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82ImgDefogStatusDelegate = handler;
+                sinkHelper.m_v82ImgDefogStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2535,7 +2456,6 @@ namespace LIVEXLib {
         /// Removes one v82ImgDefogStatus sink matching the handler, in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_v82ImgDefogStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2545,7 +2465,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82ImgDefogStatusDelegate != null) 
-                                        && sinkHelper.m_v82ImgDefogStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82ImgDefogStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2573,7 +2493,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82ImgStabilizerStatusEventHandler v82ImgStabilizerStatus {
         add {
-            _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2583,7 +2502,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82ImgStabilizerStatusDelegate = handler;
+                sinkHelper.m_v82ImgStabilizerStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2595,7 +2514,6 @@ namespace LIVEXLib {
         /// Removes the earliest v82ImgStabilizerStatus sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_v82ImgStabilizerStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2605,7 +2523,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82ImgStabilizerStatusDelegate != null) 
-                                        && sinkHelper.m_v82ImgStabilizerStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82ImgStabilizerStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2633,7 +2551,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ChangeVideoCodecStatusEventHandler ChangeVideoCodecStatus {
         add {
-            _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2643,7 +2560,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ChangeVideoCodecStatusDelegate = handler;
+                sinkHelper.m_ChangeVideoCodecStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2656,7 +2573,6 @@ namespace LIVEXLib {
         /// nothing.
         /// </summary>
         remove {
-            _DLiveXEvents_ChangeVideoCodecStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2668,7 +2584,7 @@ namespace LIVEXLib {
                             // A null handler never matches because the stored delegate is checked
                             // first.
                             if (((sinkHelper.m_ChangeVideoCodecStatusDelegate != null) 
-                                        && sinkHelper.m_ChangeVideoCodecStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ChangeVideoCodecStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2696,7 +2612,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_ChangeVideoResolutionStatusEventHandler ChangeVideoResolutionStatus {
         add {
-            _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2706,7 +2621,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_ChangeVideoResolutionStatusDelegate = handler;
+                sinkHelper.m_ChangeVideoResolutionStatusDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2719,7 +2634,6 @@ namespace LIVEXLib {
         /// it.
         /// </summary>
         remove {
-            _DLiveXEvents_ChangeVideoResolutionStatusEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2729,7 +2643,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_ChangeVideoResolutionStatusDelegate != null) 
-                                        && sinkHelper.m_ChangeVideoResolutionStatusDelegate.Equals(handler))) {
+                                        && sinkHelper.m_ChangeVideoResolutionStatusDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2757,7 +2671,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_GPSDataEventHandler GPSData {
         add {
-            _DLiveXEvents_GPSDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2767,7 +2680,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_GPSDataDelegate = handler;
+                sinkHelper.m_GPSDataDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2780,7 +2693,6 @@ namespace LIVEXLib {
         /// other fields and are not touched.
         /// </summary>
         remove {
-            _DLiveXEvents_GPSDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2790,7 +2702,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_GPSDataDelegate != null) 
-                                        && sinkHelper.m_GPSDataDelegate.Equals(handler))) {
+                                        && sinkHelper.m_GPSDataDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2818,7 +2730,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_GPSConvertDataEventHandler GPSConvertData {
         add {
-            _DLiveXEvents_GPSConvertDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2828,7 +2739,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_GPSConvertDataDelegate = handler;
+                sinkHelper.m_GPSConvertDataDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2840,7 +2751,6 @@ namespace LIVEXLib {
         /// Removes the earliest GPSConvertData sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_GPSConvertDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2852,7 +2762,7 @@ namespace LIVEXLib {
                             // Only helpers from the GPSConvertData add accessor have this field
                             // set.
                             if (((sinkHelper.m_GPSConvertDataDelegate != null) 
-                                        && sinkHelper.m_GPSConvertDataDelegate.Equals(handler))) {
+                                        && sinkHelper.m_GPSConvertDataDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2880,7 +2790,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_WeigandDataEventHandler WeigandData {
         add {
-            _DLiveXEvents_WeigandDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2890,7 +2799,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_WeigandDataDelegate = handler;
+                sinkHelper.m_WeigandDataDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2903,7 +2812,6 @@ namespace LIVEXLib {
         /// sink.
         /// </summary>
         remove {
-            _DLiveXEvents_WeigandDataEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2913,7 +2821,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_WeigandDataDelegate != null) 
-                                        && sinkHelper.m_WeigandDataDelegate.Equals(handler))) {
+                                        && sinkHelper.m_WeigandDataDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -2941,7 +2849,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82CurrentImageSizeEventHandler v82CurrentImageSize {
         add {
-            _DLiveXEvents_v82CurrentImageSizeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -2951,7 +2858,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82CurrentImageSizeDelegate = handler;
+                sinkHelper.m_v82CurrentImageSizeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -2963,7 +2870,6 @@ namespace LIVEXLib {
         /// Removes the first v82CurrentImageSize sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_v82CurrentImageSizeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -2973,7 +2879,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82CurrentImageSizeDelegate != null) 
-                                        && sinkHelper.m_v82CurrentImageSizeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82CurrentImageSizeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3001,7 +2907,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82SVRCfgChangedEventHandler v82SVRCfgChanged {
         add {
-            _DLiveXEvents_v82SVRCfgChangedEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3011,7 +2916,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82SVRCfgChangedDelegate = handler;
+                sinkHelper.m_v82SVRCfgChangedDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3023,7 +2928,6 @@ namespace LIVEXLib {
         /// Removes one v82SVRCfgChanged sink matching the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_v82SVRCfgChangedEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3034,7 +2938,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Equality is by target and method of the delegate.
                             if (((sinkHelper.m_v82SVRCfgChangedDelegate != null) 
-                                        && sinkHelper.m_v82SVRCfgChangedDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82SVRCfgChangedDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3062,7 +2966,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OpenGoogleMapEventHandler OpenGoogleMap {
         add {
-            _DLiveXEvents_OpenGoogleMapEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3072,7 +2975,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OpenGoogleMapDelegate = handler;
+                sinkHelper.m_OpenGoogleMapDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3085,7 +2988,6 @@ namespace LIVEXLib {
         /// matches.
         /// </summary>
         remove {
-            _DLiveXEvents_OpenGoogleMapEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3095,7 +2997,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OpenGoogleMapDelegate != null) 
-                                        && sinkHelper.m_OpenGoogleMapDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OpenGoogleMapDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3123,7 +3025,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_GPSData2EventHandler GPSData2 {
         add {
-            _DLiveXEvents_GPSData2EventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3133,7 +3034,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_GPSData2Delegate = handler;
+                sinkHelper.m_GPSData2Delegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3146,7 +3047,6 @@ namespace LIVEXLib {
         /// skipped.
         /// </summary>
         remove {
-            _DLiveXEvents_GPSData2EventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3156,7 +3056,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_GPSData2Delegate != null) 
-                                        && sinkHelper.m_GPSData2Delegate.Equals(handler))) {
+                                        && sinkHelper.m_GPSData2Delegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3184,7 +3084,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82IntruderEventHandler v82Intruder {
         add {
-            _DLiveXEvents_v82IntruderEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3194,7 +3093,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82IntruderDelegate = handler;
+                sinkHelper.m_v82IntruderDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3206,7 +3105,6 @@ namespace LIVEXLib {
         /// Removes the first v82Intruder sink equal to the handler and unadvises its cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_v82IntruderEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3217,7 +3115,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Helpers of other events leave this field null and never match.
                             if (((sinkHelper.m_v82IntruderDelegate != null) 
-                                        && sinkHelper.m_v82IntruderDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82IntruderDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3245,7 +3143,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_v82ObjectLostEventHandler v82ObjectLost {
         add {
-            _DLiveXEvents_v82ObjectLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3255,7 +3152,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_v82ObjectLostDelegate = handler;
+                sinkHelper.m_v82ObjectLostDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3267,7 +3164,6 @@ namespace LIVEXLib {
         /// Removes one v82ObjectLost sink per call, the earliest match.
         /// </summary>
         remove {
-            _DLiveXEvents_v82ObjectLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3277,7 +3173,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_v82ObjectLostDelegate != null) 
-                                        && sinkHelper.m_v82ObjectLostDelegate.Equals(handler))) {
+                                        && sinkHelper.m_v82ObjectLostDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3305,7 +3201,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnChangeCamErrEventHandler OnChangeCamErr {
         add {
-            _DLiveXEvents_OnChangeCamErrEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3315,7 +3210,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnChangeCamErrDelegate = handler;
+                sinkHelper.m_OnChangeCamErrDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3328,7 +3223,6 @@ namespace LIVEXLib {
         /// also releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_OnChangeCamErrEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3338,7 +3232,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnChangeCamErrDelegate != null) 
-                                        && sinkHelper.m_OnChangeCamErrDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnChangeCamErrDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3366,7 +3260,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnConnectEventHandler OnConnect {
         add {
-            _DLiveXEvents_OnConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3376,7 +3269,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnConnectDelegate = handler;
+                sinkHelper.m_OnConnectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3388,7 +3281,6 @@ namespace LIVEXLib {
         /// Removes one OnConnect sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3399,7 +3291,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only sinks added through the OnConnect add accessor carry this field.
                             if (((sinkHelper.m_OnConnectDelegate != null) 
-                                        && sinkHelper.m_OnConnectDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnConnectDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3427,7 +3319,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnDisconnectEventHandler OnDisconnect {
         add {
-            _DLiveXEvents_OnDisconnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3437,7 +3328,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnDisconnectDelegate = handler;
+                sinkHelper.m_OnDisconnectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3449,7 +3340,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnDisconnect sink matching the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_OnDisconnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3459,7 +3349,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnDisconnectDelegate != null) 
-                                        && sinkHelper.m_OnDisconnectDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnDisconnectDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3488,7 +3378,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnLButtonDownEventHandler OnLButtonDown {
         add {
-            _DLiveXEvents_OnLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3498,7 +3387,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnLButtonDownDelegate = handler;
+                sinkHelper.m_OnLButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3510,7 +3399,6 @@ namespace LIVEXLib {
         /// Removes one OnLButtonDown sink per call; MouseLButtonDown sinks are not matched here.
         /// </summary>
         remove {
-            _DLiveXEvents_OnLButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3520,7 +3408,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnLButtonDownDelegate != null) 
-                                        && sinkHelper.m_OnLButtonDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnLButtonDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3548,7 +3436,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnLoginOKEventHandler OnLoginOK {
         add {
-            _DLiveXEvents_OnLoginOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3558,7 +3445,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnLoginOKDelegate = handler;
+                sinkHelper.m_OnLoginOKDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3570,7 +3457,6 @@ namespace LIVEXLib {
         /// Removes the first OnLoginOK sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnLoginOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3581,7 +3467,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // A null stored delegate means another event's helper.
                             if (((sinkHelper.m_OnLoginOKDelegate != null) 
-                                        && sinkHelper.m_OnLoginOKDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnLoginOKDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3609,7 +3495,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnPlayEventHandler OnPlay {
         add {
-            _DLiveXEvents_OnPlayEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3619,7 +3504,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPlayDelegate = handler;
+                sinkHelper.m_OnPlayDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3632,7 +3517,6 @@ namespace LIVEXLib {
         /// sinks remain.
         /// </summary>
         remove {
-            _DLiveXEvents_OnPlayEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3642,7 +3526,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnPlayDelegate != null) 
-                                        && sinkHelper.m_OnPlayDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnPlayDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3670,7 +3554,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnPlayErrorEventHandler OnPlayError {
         add {
-            _DLiveXEvents_OnPlayErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3680,7 +3563,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPlayErrorDelegate = handler;
+                sinkHelper.m_OnPlayErrorDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3692,7 +3575,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnPlayError sink equal to the handler and unadvises it.
         /// </summary>
         remove {
-            _DLiveXEvents_OnPlayErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3702,7 +3584,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnPlayErrorDelegate != null) 
-                                        && sinkHelper.m_OnPlayErrorDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnPlayErrorDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3730,7 +3612,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnStopErrorEventHandler OnStopError {
         add {
-            _DLiveXEvents_OnStopErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3740,7 +3621,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnStopErrorDelegate = handler;
+                sinkHelper.m_OnStopErrorDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3752,7 +3633,6 @@ namespace LIVEXLib {
         /// Removes one OnStopError sink per call, in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_OnStopErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3763,7 +3643,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only helpers carrying an OnStopError delegate can match.
                             if (((sinkHelper.m_OnStopErrorDelegate != null) 
-                                        && sinkHelper.m_OnStopErrorDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnStopErrorDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3791,7 +3671,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnThreadExitEventHandler OnThreadExit {
         add {
-            _DLiveXEvents_OnThreadExitEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3801,7 +3680,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnThreadExitDelegate = handler;
+                sinkHelper.m_OnThreadExitDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3814,7 +3693,6 @@ namespace LIVEXLib {
         /// the connection point is released.
         /// </summary>
         remove {
-            _DLiveXEvents_OnThreadExitEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3824,7 +3702,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnThreadExitDelegate != null) 
-                                        && sinkHelper.m_OnThreadExitDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnThreadExitDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3852,7 +3730,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnRButtonDownEventHandler OnRButtonDown {
         add {
-            _DLiveXEvents_OnRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3862,7 +3739,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnRButtonDownDelegate = handler;
+                sinkHelper.m_OnRButtonDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3874,7 +3751,6 @@ namespace LIVEXLib {
         /// Removes one OnRButtonDown sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnRButtonDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3884,7 +3760,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnRButtonDownDelegate != null) 
-                                        && sinkHelper.m_OnRButtonDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnRButtonDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3912,7 +3788,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnVideoLostEventHandler OnVideoLost {
         add {
-            _DLiveXEvents_OnVideoLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3922,7 +3797,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnVideoLostDelegate = handler;
+                sinkHelper.m_OnVideoLostDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3934,7 +3809,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnVideoLost sink matching the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_OnVideoLostEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -3945,7 +3819,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Delegates with the same target and method compare equal.
                             if (((sinkHelper.m_OnVideoLostDelegate != null) 
-                                        && sinkHelper.m_OnVideoLostDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnVideoLostDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -3973,7 +3847,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnCameraNotReadyEventHandler OnCameraNotReady {
         add {
-            _DLiveXEvents_OnCameraNotReadyEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -3983,7 +3856,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnCameraNotReadyDelegate = handler;
+                sinkHelper.m_OnCameraNotReadyDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -3995,7 +3868,6 @@ namespace LIVEXLib {
         /// Removes one OnCameraNotReady sink per call; no match leaves the list as it is.
         /// </summary>
         remove {
-            _DLiveXEvents_OnCameraNotReadyEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4005,7 +3877,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnCameraNotReadyDelegate != null) 
-                                        && sinkHelper.m_OnCameraNotReadyDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnCameraNotReadyDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4033,7 +3905,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnDBClickEventHandler OnDBClick {
         add {
-            _DLiveXEvents_OnDBClickEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4043,7 +3914,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnDBClickDelegate = handler;
+                sinkHelper.m_OnDBClickDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4055,7 +3926,6 @@ namespace LIVEXLib {
         /// Removes the first OnDBClick sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnDBClickEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4065,7 +3935,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnDBClickDelegate != null) 
-                                        && sinkHelper.m_OnDBClickDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnDBClickDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4093,7 +3963,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OutControlTimeEventHandler OutControlTime {
         add {
-            _DLiveXEvents_OutControlTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4103,7 +3972,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OutControlTimeDelegate = handler;
+                sinkHelper.m_OutControlTimeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4116,7 +3985,6 @@ namespace LIVEXLib {
         /// releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_OutControlTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4127,7 +3995,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Helpers of other events have this field null.
                             if (((sinkHelper.m_OutControlTimeDelegate != null) 
-                                        && sinkHelper.m_OutControlTimeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OutControlTimeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4155,7 +4023,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnPTZTimeEventHandler OnPTZTime {
         add {
-            _DLiveXEvents_OnPTZTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4165,7 +4032,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnPTZTimeDelegate = handler;
+                sinkHelper.m_OnPTZTimeDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4177,7 +4044,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnPTZTime sink equal to the handler and unadvises its cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_OnPTZTimeEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4187,7 +4053,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnPTZTimeDelegate != null) 
-                                        && sinkHelper.m_OnPTZTimeDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnPTZTimeDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4215,7 +4081,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnSensorAlarmEventHandler OnSensorAlarm {
         add {
-            _DLiveXEvents_OnSensorAlarmEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4225,7 +4090,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSensorAlarmDelegate = handler;
+                sinkHelper.m_OnSensorAlarmDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4237,7 +4102,6 @@ namespace LIVEXLib {
         /// Removes one OnSensorAlarm sink per call, the first in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_OnSensorAlarmEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4247,7 +4111,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnSensorAlarmDelegate != null) 
-                                        && sinkHelper.m_OnSensorAlarmDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnSensorAlarmDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4275,7 +4139,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnReleasePTZEventHandler OnReleasePTZ {
         add {
-            _DLiveXEvents_OnReleasePTZEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4285,7 +4148,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnReleasePTZDelegate = handler;
+                sinkHelper.m_OnReleasePTZDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4297,7 +4160,6 @@ namespace LIVEXLib {
         /// Removes the first OnReleasePTZ sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnReleasePTZEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4308,7 +4170,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only sinks from the OnReleasePTZ add accessor have this field set.
                             if (((sinkHelper.m_OnReleasePTZDelegate != null) 
-                                        && sinkHelper.m_OnReleasePTZDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnReleasePTZDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4336,7 +4198,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnAudioErrorEventHandler OnAudioError {
         add {
-            _DLiveXEvents_OnAudioErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4346,7 +4207,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnAudioErrorDelegate = handler;
+                sinkHelper.m_OnAudioErrorDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4359,7 +4220,6 @@ namespace LIVEXLib {
         /// point.
         /// </summary>
         remove {
-            _DLiveXEvents_OnAudioErrorEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4369,7 +4229,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnAudioErrorDelegate != null) 
-                                        && sinkHelper.m_OnAudioErrorDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnAudioErrorDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4397,7 +4257,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnCntConnectEventHandler OnCntConnect {
         add {
-            _DLiveXEvents_OnCntConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4407,7 +4266,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnCntConnectDelegate = handler;
+                sinkHelper.m_OnCntConnectDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4419,7 +4278,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnCntConnect sink matching the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_OnCntConnectEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4429,7 +4287,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnCntConnectDelegate != null) 
-                                        && sinkHelper.m_OnCntConnectDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnCntConnectDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4457,7 +4315,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnServerCloseEventHandler OnServerClose {
         add {
-            _DLiveXEvents_OnServerCloseEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4467,7 +4324,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnServerCloseDelegate = handler;
+                sinkHelper.m_OnServerCloseDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4479,7 +4336,6 @@ namespace LIVEXLib {
         /// Removes one OnServerClose sink per call; nothing happens when the list is null.
         /// </summary>
         remove {
-            _DLiveXEvents_OnServerCloseEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4491,7 +4347,7 @@ namespace LIVEXLib {
                             // A null handler never matches, since the stored delegate is tested
                             // first.
                             if (((sinkHelper.m_OnServerCloseDelegate != null) 
-                                        && sinkHelper.m_OnServerCloseDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnServerCloseDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4519,7 +4375,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnLoginFailEventHandler OnLoginFail {
         add {
-            _DLiveXEvents_OnLoginFailEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4529,7 +4384,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnLoginFailDelegate = handler;
+                sinkHelper.m_OnLoginFailDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4541,7 +4396,6 @@ namespace LIVEXLib {
         /// Removes the first OnLoginFail sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnLoginFailEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4551,7 +4405,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnLoginFailDelegate != null) 
-                                        && sinkHelper.m_OnLoginFailDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnLoginFailDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4579,7 +4433,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnChangeCamOKEventHandler OnChangeCamOK {
         add {
-            _DLiveXEvents_OnChangeCamOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4589,7 +4442,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnChangeCamOKDelegate = handler;
+                sinkHelper.m_OnChangeCamOKDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4602,7 +4455,6 @@ namespace LIVEXLib {
         /// the last sink.
         /// </summary>
         remove {
-            _DLiveXEvents_OnChangeCamOKEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4612,7 +4464,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnChangeCamOKDelegate != null) 
-                                        && sinkHelper.m_OnChangeCamOKDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnChangeCamOKDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4640,7 +4492,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnMotionEventHandler OnMotion {
         add {
-            _DLiveXEvents_OnMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4650,7 +4501,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnMotionDelegate = handler;
+                sinkHelper.m_OnMotionDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4662,7 +4513,6 @@ namespace LIVEXLib {
         /// Removes the earliest OnMotion sink equal to the handler and unadvises it.
         /// </summary>
         remove {
-            _DLiveXEvents_OnMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4673,7 +4523,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only helpers carrying an OnMotion delegate can match.
                             if (((sinkHelper.m_OnMotionDelegate != null) 
-                                        && sinkHelper.m_OnMotionDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnMotionDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4701,7 +4551,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnGetPictureEventHandler OnGetPicture {
         add {
-            _DLiveXEvents_OnGetPictureEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4711,7 +4560,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnGetPictureDelegate = handler;
+                sinkHelper.m_OnGetPictureDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4723,7 +4572,6 @@ namespace LIVEXLib {
         /// Removes one OnGetPicture sink per call, in add order.
         /// </summary>
         remove {
-            _DLiveXEvents_OnGetPictureEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4733,7 +4581,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnGetPictureDelegate != null) 
-                                        && sinkHelper.m_OnGetPictureDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnGetPictureDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4761,7 +4609,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnSvrCamMotionEventHandler OnSvrCamMotion {
         add {
-            _DLiveXEvents_OnSvrCamMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4771,7 +4618,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnSvrCamMotionDelegate = handler;
+                sinkHelper.m_OnSvrCamMotionDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4783,7 +4630,6 @@ namespace LIVEXLib {
         /// Removes the first OnSvrCamMotion sink matching the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnSvrCamMotionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4793,7 +4639,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnSvrCamMotionDelegate != null) 
-                                        && sinkHelper.m_OnSvrCamMotionDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnSvrCamMotionDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4821,7 +4667,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnIOEventEventHandler OnIOEvent {
         add {
-            _DLiveXEvents_OnIOEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4831,7 +4676,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnIOEventDelegate = handler;
+                sinkHelper.m_OnIOEventDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4843,7 +4688,6 @@ namespace LIVEXLib {
         /// Removes one OnIOEvent sink equal to the handler; other events' sinks are left in place.
         /// </summary>
         remove {
-            _DLiveXEvents_OnIOEventEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4854,7 +4698,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // A null stored delegate marks another event's helper.
                             if (((sinkHelper.m_OnIOEventDelegate != null) 
-                                        && sinkHelper.m_OnIOEventDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnIOEventDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4882,7 +4726,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_CountDownEventHandler CountDown {
         add {
-            _DLiveXEvents_CountDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4892,7 +4735,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_CountDownDelegate = handler;
+                sinkHelper.m_CountDownDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4904,7 +4747,6 @@ namespace LIVEXLib {
         /// Removes the earliest CountDown sink matching the handler and ends its connection.
         /// </summary>
         remove {
-            _DLiveXEvents_CountDownEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4914,7 +4756,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_CountDownDelegate != null) 
-                                        && sinkHelper.m_CountDownDelegate.Equals(handler))) {
+                                        && sinkHelper.m_CountDownDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -4942,7 +4784,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_TooManyUsersEventHandler TooManyUsers {
         add {
-            _DLiveXEvents_TooManyUsersEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -4952,7 +4793,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_TooManyUsersDelegate = handler;
+                sinkHelper.m_TooManyUsersDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -4964,7 +4805,6 @@ namespace LIVEXLib {
         /// Removes one TooManyUsers sink per call; a handler that was never added changes nothing.
         /// </summary>
         remove {
-            _DLiveXEvents_TooManyUsersEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -4974,7 +4814,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_TooManyUsersDelegate != null) 
-                                        && sinkHelper.m_TooManyUsersDelegate.Equals(handler))) {
+                                        && sinkHelper.m_TooManyUsersDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -5002,7 +4842,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnGuestTimeOutEventHandler OnGuestTimeOut {
         add {
-            _DLiveXEvents_OnGuestTimeOutEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -5012,7 +4851,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnGuestTimeOutDelegate = handler;
+                sinkHelper.m_OnGuestTimeOutDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -5024,7 +4863,6 @@ namespace LIVEXLib {
         /// Removes the first OnGuestTimeOut sink equal to the handler.
         /// </summary>
         remove {
-            _DLiveXEvents_OnGuestTimeOutEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -5035,7 +4873,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Equality is by delegate target and method.
                             if (((sinkHelper.m_OnGuestTimeOutDelegate != null) 
-                                        && sinkHelper.m_OnGuestTimeOutDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnGuestTimeOutDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -5063,7 +4901,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_OnInvalidVersionEventHandler OnInvalidVersion {
         add {
-            _DLiveXEvents_OnInvalidVersionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -5073,7 +4910,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnInvalidVersionDelegate = handler;
+                sinkHelper.m_OnInvalidVersionDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -5086,7 +4923,6 @@ namespace LIVEXLib {
         /// releases the connection point.
         /// </summary>
         remove {
-            _DLiveXEvents_OnInvalidVersionEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -5096,7 +4932,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_OnInvalidVersionDelegate != null) 
-                                        && sinkHelper.m_OnInvalidVersionDelegate.Equals(handler))) {
+                                        && sinkHelper.m_OnInvalidVersionDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -5124,7 +4960,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_UpdateHTMLTitleEventHandler UpdateHTMLTitle {
         add {
-            _DLiveXEvents_UpdateHTMLTitleEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -5134,7 +4969,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_UpdateHTMLTitleDelegate = handler;
+                sinkHelper.m_UpdateHTMLTitleDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -5146,7 +4981,6 @@ namespace LIVEXLib {
         /// Removes the earliest UpdateHTMLTitle sink equal to the handler and unadvises its cookie.
         /// </summary>
         remove {
-            _DLiveXEvents_UpdateHTMLTitleEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -5156,7 +4990,7 @@ namespace LIVEXLib {
                         do {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((sinkHelper.m_UpdateHTMLTitleDelegate != null) 
-                                        && sinkHelper.m_UpdateHTMLTitleDelegate.Equals(handler))) {
+                                        && sinkHelper.m_UpdateHTMLTitleDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
@@ -5185,7 +5019,6 @@ namespace LIVEXLib {
         /// </summary>
         public event _DLiveXEvents_DataCallbackEventHandler DataCallback {
         add {
-            _DLiveXEvents_DataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_ConnectionPoint == null)) {
@@ -5195,7 +5028,7 @@ namespace LIVEXLib {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_DataCallbackDelegate = handler;
+                sinkHelper.m_DataCallbackDelegate = value;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
@@ -5207,7 +5040,6 @@ namespace LIVEXLib {
         /// Removes one DataCallback sink per call; CompressDataCallback sinks are not matched here.
         /// </summary>
         remove {
-            _DLiveXEvents_DataCallbackEventHandler handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
@@ -5218,7 +5050,7 @@ namespace LIVEXLib {
                             _DLiveXEvents_SinkHelper sinkHelper = ((_DLiveXEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             // Only helpers from the DataCallback add accessor have this field set.
                             if (((sinkHelper.m_DataCallbackDelegate != null) 
-                                        && sinkHelper.m_DataCallbackDelegate.Equals(handler))) {
+                                        && sinkHelper.m_DataCallbackDelegate.Equals(value))) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if ((cnt > 1)) {
