@@ -55,7 +55,7 @@ namespace LIVEXLib {
             // The list below is then not created and m_ConnectionPoint stays null, so the next add
             // tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // A new list is made each time, so no helper from before a full release is carried
             // over.
             m_aEventSinkHelpers = new ArrayList();
