@@ -30,11 +30,11 @@ namespace LIVEXLib {
         /// caller's lock.
         /// </summary>
         private void Init() {
-            IConnectionPoint tempConnectionPoint = null;
+            IConnectionPoint connectionPoint = null;
             // Interface identifier of the outgoing event interface requested from the container;
             // sinks advised on the resulting connection point are expected to implement this
             // interface.
-            Guid tempGuid = new Guid(new byte[] {
+            Guid eventsIid = new Guid(new byte[] {
                     124,
                     174,
                     250,
@@ -54,8 +54,8 @@ namespace LIVEXLib {
             // FindConnectionPoint is declared without PreserveSig, so a failing HRESULT throws.
             // The list below is then not created and m_ConnectionPoint stays null, so the next add
             // tries again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A new list is made each time, so no helper from before a full release is carried
             // over.
             m_aEventSinkHelpers = new ArrayList();
