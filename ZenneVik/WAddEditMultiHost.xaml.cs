@@ -43,7 +43,7 @@ namespace ZenneVik
                 tViewHost.Focus();
 
                 tvRootItem.Header = tBoxMultiHostName.Text = name = set.ServerName;
-                lstSetts.ServerName = name = name;
+                lstSetts.ServerName = name;
 
                 lstSetts.LstServers = new List<SingleServerSettings>();
                 lstSetts.LstServers.AddRange(set.LstServers);
