@@ -212,7 +212,7 @@ namespace ZenneVik
                 DragMove();
             }
 
-        private void btnOK_Click_1(object sender, RoutedEventArgs e)
+        private void btnOK_Click(object sender, RoutedEventArgs e)
             {
             // Assigning DialogResult closes the modal window and makes ShowDialog return true.
             DialogResult = true;
@@ -247,7 +247,7 @@ namespace ZenneVik
                     // Setting DialogResult closes the dialog as if OK was pressed, so every other
                     // edit made in the dialog is also saved. The same holds for export, the
                     // database import and delete all.
-                    btnOK_Click_1 (this, null);
+                    btnOK_Click (this, null);
                     }
                 else
                     {
@@ -284,7 +284,7 @@ namespace ZenneVik
 
                     MessageBox.Show (codeOperationSuccess, codeSuccess, MessageBoxButton.OK, MessageBoxImage.Information);
                     // A successful export also closes the dialog as OK.
-                    btnOK_Click_1 (this, null);
+                    btnOK_Click (this, null);
                     }
                 else
                     {
@@ -317,7 +317,7 @@ namespace ZenneVik
                 hstmp.Serialize ();
                 asu.Hosts = hstmp;
                 asu.IsHostsImported = true;
-                btnOK_Click_1 (this, null);
+                btnOK_Click (this, null);
                 }
             }
         private void BtnUpdate_Click(object sender, RoutedEventArgs e)
@@ -356,7 +356,7 @@ namespace ZenneVik
                 hstmp.Serialize ();
                 asu.Hosts = hstmp;
                 asu.IsHostsImported = true;
-                btnOK_Click_1 (this, null);
+                btnOK_Click (this, null);
                 }
             }
 
