@@ -136,8 +136,8 @@ namespace ZenneVik
         private void addCam(SingleServerSettings sss)
         {
             TreeViewItem tvi = tViewHost.SelectedItem as TreeViewItem;
-            SingleServerSettings sss2 = tvi.Tag as SingleServerSettings;
-            lstSetts.LstServers[lstSetts.LstServers.IndexOf(sss2)] = sss;
+            SingleServerSettings oldSettings = tvi.Tag as SingleServerSettings;
+            lstSetts.LstServers[lstSetts.LstServers.IndexOf(oldSettings)] = sss;
             tvi.Tag = sss;
             tvi.Header = sss.SrvName;
 
@@ -201,9 +201,9 @@ namespace ZenneVik
             try
             {
                 lstSetts.LstServers.Remove((tViewHost.SelectedItem as TreeViewItem).Tag as SingleServerSettings);
-                TreeViewItem pi = (tViewHost.SelectedItem as TreeViewItem).Parent as TreeViewItem;
-                if (null != pi)
-                    pi.Items.Remove(tViewHost.SelectedItem);
+                TreeViewItem parentItem = (tViewHost.SelectedItem as TreeViewItem).Parent as TreeViewItem;
+                if (null != parentItem)
+                    parentItem.Items.Remove(tViewHost.SelectedItem);
             }
             catch { }
         }

@@ -251,13 +251,13 @@ namespace ZenneVik
 
                             s.CamBrand = (CameraBrand)cBox_Manifacturer.SelectedIndex;
                             s.CamModel = cBox_Model.SelectedIndex;
-                            SingleIPCamDescription f1 = new SingleIPCamDescription();
-                            f1.CamBrand = s.CamBrand;
+                            SingleIPCamDescription ipCam = new SingleIPCamDescription();
+                            ipCam.CamBrand = s.CamBrand;
                             // Stream is copied next to the serialized description because
                             // Execute's edit path uses it to pick the decoder.
-                            f1.Stream = s.Stream;
-                            f1.Description = s.SerializeConfiguration();
-                            retVal.SSSettings = f1;
+                            ipCam.Stream = s.Stream;
+                            ipCam.Description = s.SerializeConfiguration();
+                            retVal.SSSettings = ipCam;
                         }
                         else if (cboxIPStream.SelectedIndex == 4)
                         {
@@ -278,11 +278,11 @@ namespace ZenneVik
                             }
                             catch { }
 
-                            SingleIPCamDescription f2 = new SingleIPCamDescription();
-                            f2.CamBrand = gd.CamBrand;
-                            f2.Stream = gd.Stream;
-                            f2.Description = gd.SerializeConfiguration();
-                            retVal.SSSettings = f2;
+                            SingleIPCamDescription ipCam = new SingleIPCamDescription();
+                            ipCam.CamBrand = gd.CamBrand;
+                            ipCam.Stream = gd.Stream;
+                            ipCam.Description = gd.SerializeConfiguration();
+                            retVal.SSSettings = ipCam;
                         }
                         break;
                 }

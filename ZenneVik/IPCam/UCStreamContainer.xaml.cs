@@ -1242,7 +1242,7 @@ namespace ZenneVik.IPCam
                 // Cleared before any resizing. The setter fires events only while Windowed.
                 SelCamIndex = -1;
                 System.Windows.Forms.Screen currScr = System.Windows.Forms.Screen.FromHandle((new System.Windows.Interop.WindowInteropHelper(this.parent)).Handle);
-                double actualWitdth = currScr.Bounds.Width;
+                double actualWidth = currScr.Bounds.Width;
                 double actualHeight = currScr.Bounds.Height;
                 // Layouts not listed below keep divider 4.
                 int divider = 4;
@@ -1275,12 +1275,12 @@ namespace ZenneVik.IPCam
                 // The cell size is the screen's share per column or row, minus divider×4 pixels
                 // across and divider×3 down. Example: 1920x1080 with divider 4 gives 464x258
                 // cells, a 1852x1032 grid, 460x255 tiles and 458x253 ActiveX controls.
-                double swap = Math.Round((double)actualWitdth / (double)divider - (double)divider * 4);
+                double rounded = Math.Round((double)actualWidth / (double)divider - (double)divider * 4);
                 // Math.Round yields a whole number, so its string parses as an int.
-                maxCamWidth = int.Parse(swap.ToString());
+                maxCamWidth = int.Parse(rounded.ToString());
 
-                swap = Math.Round((double)actualHeight / (double)divider - (double)divider * 3);
-                maxCamHeight = int.Parse(swap.ToString());
+                rounded = Math.Round((double)actualHeight / (double)divider - (double)divider * 3);
+                maxCamHeight = int.Parse(rounded.ToString());
 
                 // Saved so that ToggleFullScreen(false) can restore the windowed size.
                 this.tmpgridHeight = gridContainer.Height;
@@ -1298,10 +1298,10 @@ namespace ZenneVik.IPCam
                     camImage.Width = maxCamWidth - 4;
                     if (camStream is GeoVisionDecoder)
                     {
-                        swap = Math.Round(camImage.Height - 2);
-                        (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(swap.ToString());
-                        swap = Math.Round(camImage.Width - 2);
-                        (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(swap.ToString());
+                        rounded = Math.Round(camImage.Height - 2);
+                        (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(rounded.ToString());
+                        rounded = Math.Round(camImage.Width - 2);
+                        (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(rounded.ToString());
                     }
                 }
 
@@ -1320,10 +1320,10 @@ namespace ZenneVik.IPCam
                         lstImages[0].Width = maxCamWidth * 2;
                         if (camStream is GeoVisionDecoder)
                         {
-                            swap = Math.Round(lstImages[0].Height - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(swap.ToString());
-                            swap = Math.Round(lstImages[0].Width - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(swap.ToString());
+                            rounded = Math.Round(lstImages[0].Height - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(rounded.ToString());
+                            rounded = Math.Round(lstImages[0].Width - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(rounded.ToString());
                         }
                         break;
                     case CamsLayoutView.Mode1and7:
@@ -1332,10 +1332,10 @@ namespace ZenneVik.IPCam
                         lstImages[0].Width = maxCamWidth * 3;
                         if (camStream is GeoVisionDecoder)
                         {
-                            swap = Math.Round(lstImages[0].Height - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(swap.ToString());
-                            swap = Math.Round(lstImages[0].Width - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(swap.ToString());
+                            rounded = Math.Round(lstImages[0].Height - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(rounded.ToString());
+                            rounded = Math.Round(lstImages[0].Width - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(rounded.ToString());
                         }
                         break;
                     case CamsLayoutView.Mode2and8:
@@ -1353,17 +1353,17 @@ namespace ZenneVik.IPCam
                         }
                         if (camStream is GeoVisionDecoder)
                         {
-                            swap = Math.Round(lstImages[0].Height - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(swap.ToString());
-                            swap = Math.Round(lstImages[0].Width - 2);
-                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(swap.ToString());
+                            rounded = Math.Round(lstImages[0].Height - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(rounded.ToString());
+                            rounded = Math.Round(lstImages[0].Width - 2);
+                            (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(rounded.ToString());
                         }
                         if (camStream1 is GeoVisionDecoder)
                         {
-                            swap = Math.Round(lstImages[0].Height - 2);
-                            (((camStream1 as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(swap.ToString());
-                            swap = Math.Round(lstImages[0].Width - 2);
-                            (((camStream1 as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(swap.ToString());
+                            rounded = Math.Round(lstImages[0].Height - 2);
+                            (((camStream1 as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixHeight = int.Parse(rounded.ToString());
+                            rounded = Math.Round(lstImages[0].Width - 2);
+                            (((camStream1 as GeoVisionDecoder).wfhost.Child) as AxLiveX).FixWidth = int.Parse(rounded.ToString());
                         }
                         break;
                 }
@@ -1398,7 +1398,7 @@ namespace ZenneVik.IPCam
                 // The full-screen window is borderless and topmost, and covers the screen that
                 // shows the parent window.
                 System.Windows.Forms.Screen currScr = System.Windows.Forms.Screen.FromHandle((new System.Windows.Interop.WindowInteropHelper(this.parent)).Handle);
-                double actualWitdth = currScr.Bounds.Width;
+                double actualWidth = currScr.Bounds.Width;
                 double actualHeight = currScr.Bounds.Height;
 
                 wndFullScr = new Window();
@@ -1410,7 +1410,7 @@ namespace ZenneVik.IPCam
                 wndFullScr.WindowStyle = System.Windows.WindowStyle.None;
                 wndFullScr.ResizeMode = System.Windows.ResizeMode.NoResize;
                 wndFullScr.Topmost = true;
-                wndFullScr.Width = actualWitdth;
+                wndFullScr.Width = actualWidth;
                 wndFullScr.Height = actualHeight;
 
                 Grid grd = new Grid();
@@ -1455,7 +1455,7 @@ namespace ZenneVik.IPCam
                     this.tmpAnalogCamWidth = ((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child as AxLiveX).FixWidth;
                     this.tmpAnalogCamHeight = ((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child as AxLiveX).FixHeight;
 
-                    ((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child as AxLiveX).FixWidth = (int)(actualWitdth-2);
+                    ((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child as AxLiveX).FixWidth = (int)(actualWidth-2);
                     ((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child as AxLiveX).FixHeight = (int)(actualHeight-2);
 
                     grd.Children.Add(wfhost);

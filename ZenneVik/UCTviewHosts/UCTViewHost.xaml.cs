@@ -216,10 +216,10 @@ namespace ZenneVik.UCTviewHosts
                         // Only non-multi-host server groups get one child per server here.
                         if (!groupType.IsMultiHost)
                         {
-                            foreach (SingleServerSettings lst_Server in groupType.LstServers)
+                            foreach (SingleServerSettings server in groupType.LstServers)
                             {
                                 
-                                HostTreeItem item = new HostTreeItem(lst_Server.SrvName, lst_Server, treeItem);
+                                HostTreeItem item = new HostTreeItem(server.SrvName, server, treeItem);
                                 treeItem.Childs.Add(item);
                             }
                         }
