@@ -168,8 +168,7 @@ namespace ZenneVik
 
             TreeViewItem tvi = new TreeViewItem();
             lstSetts.LstServers.Add(new SingleServerSettings() { SrvName = tBoxSrvName.Text, UserName = userName, Password = storedPassword, IpAddress = ipAddress});
-            int i = lstSetts.LstServers.Count;
-            tvi.Name = "tvi" + i.ToString();
+            tvi.Name = "tvi" + lstSetts.LstServers.Count.ToString();
             tvi.Header = tBoxSrvName.Text;
             tvi.Tag = lstSetts.LstServers[lstSetts.LstServers.Count - 1];
             tvi.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(tvi_PreviewMouseLeftButtonDown);

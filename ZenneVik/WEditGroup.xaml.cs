@@ -231,9 +231,8 @@ namespace ZenneVik {
             gv.Name = tBoxSrvName.Text;
             sss.Description = gv.SerializeConfiguration();
             lstSetts.LstIPServer.Add(sss);
-            int lstCnt = lstSetts.LstIPServer.Count;
             // This uses the count after adding, so the third camera is named "tvi3".
-            tvi.Name = "tvi" + lstCnt;
+            tvi.Name = "tvi" + lstSetts.LstIPServer.Count;
             tvi.Margin = new System.Windows.Thickness(-10, 0, 0, 0);
             tvi.Header = tBoxSrvName.Text;
             tvi.Tag = lstSetts.LstIPServer[lstSetts.LstIPServer.Count-1];

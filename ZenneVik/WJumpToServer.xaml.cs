@@ -84,8 +84,7 @@ namespace ZenneVik
                 lblError.Visibility = System.Windows.Visibility.Visible;
                 return;
             }
-            object o = lviewResults.SelectedItem;
-            lblCaption.Content = (o as SingleServerSettings).SrvName;
+            lblCaption.Content = (lviewResults.SelectedItem as SingleServerSettings).SrvName;
             this.DialogResult = true;
             
         }

@@ -22,8 +22,7 @@ namespace ZenneVik
         /// </summary>
         public bool Execute(out string message, out string addr)
         {
-            System.Nullable<bool> dialogResult = ShowDialog();
-            if (dialogResult.GetValueOrDefault())
+            if (ShowDialog().GetValueOrDefault())
             {
                 message = tBoxMsg.Text;
                 addr    = tBoxAddr.Text;

@@ -88,7 +88,7 @@ namespace ZenneVik
                 chkRadioAutoStart.IsChecked = appSett.IsRadioAutoStart;
                 // The label is set by hand because the slider handler is attached only after this
                 // block. Otherwise the initial value would also drive the radio.
-                sliderVolume.Value = (double)appSett.RadioVolume;
+                sliderVolume.Value = appSett.RadioVolume;
                 lblVolume.Content = appSett.RadioVolume.ToString ();
                 }
 

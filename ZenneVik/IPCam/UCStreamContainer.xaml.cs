@@ -646,9 +646,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (camStream is GeoVisionDecoder)
@@ -669,7 +668,7 @@ namespace ZenneVik.IPCam
                     updateLoadedCams(6);
                     // Mode1and5 on a 3x3 grid: camera 0 spans 2x2, cameras 1 and 2 fill column 2,
                     // and row 2 holds cameras 3 to 5.
-                    coef = 4d / (double)divider;
+                    coef = 4d / divider;
                     for (i = 0; i < divider; i++)
                     {
                         gridContainer.RowDefinitions.Add(new RowDefinition { Height = new GridLength(33.33, GridUnitType.Star) });
@@ -682,9 +681,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (lstCams.IndexOf(camStream) == 0)
@@ -760,16 +758,15 @@ namespace ZenneVik.IPCam
                         gridContainer.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(33.33, GridUnitType.Star) });
                     }
 
-                    coef = 4d / (double)divider;
+                    coef = 4d / divider;
                     singleCamWidth = Convert.ToInt32(defaultCamWidth * coef * appSettings.LstResolutions[appSettings.SelectedResolution].ClientResCoeff);
                     singleCamHeight = Convert.ToInt32(defaultCamHeight * coef * appSettings.LstResolutions[appSettings.SelectedResolution].ClientResCoeff);
 
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (camStream is GeoVisionDecoder)
@@ -802,9 +799,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
                     
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (lstCams.IndexOf(camStream) == 0)
@@ -897,9 +893,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (lstCams.IndexOf(camStream) < 2)
@@ -967,9 +962,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth+1) * divider;
                     gridContainer.Height = (singleCamHeight+1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (lstCams.IndexOf(camStream) == 0)
@@ -1075,9 +1069,8 @@ namespace ZenneVik.IPCam
                     gridContainer.Width = (singleCamWidth+1) * divider;
                     gridContainer.Height = (singleCamHeight+1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (camStream is GeoVisionDecoder)
@@ -1103,16 +1096,15 @@ namespace ZenneVik.IPCam
 
                     // 6x6 with coefficient 1: 320×4/6 rounds to 213 and 240×4/6 is 160, giving a
                     // 1284x966 grid.
-                    coef = 4d / (double)divider;
+                    coef = 4d / divider;
                     singleCamWidth = Convert.ToInt32(defaultCamWidth * coef * appSettings.LstResolutions[appSettings.SelectedResolution].ClientResCoeff);
                     singleCamHeight = Convert.ToInt32(defaultCamHeight * coef * appSettings.LstResolutions[appSettings.SelectedResolution].ClientResCoeff);
 
                     gridContainer.Width = (singleCamWidth + 1) * divider;
                     gridContainer.Height = (singleCamHeight + 1) * divider;
 
-                    foreach (CamImage item in lstImages)
+                    foreach (CamImage camImage in lstImages)
                     {
-                        CamImage camImage = item;
                         int selected = lstImages.IndexOf(camImage);
                         IVideoSource camStream = lstCams[selected];
                         if (camStream is GeoVisionDecoder)
@@ -1206,16 +1198,15 @@ namespace ZenneVik.IPCam
         /// </summary>
         private void optimiseResolutions4Geo()
         {
-            foreach (CamImage item in lstImages)
+            foreach (CamImage camImage in lstImages)
             {
-                CamImage camImage = item;
                 int selected = lstImages.IndexOf(camImage);
                 IVideoSource camStream = lstCams[selected];
                 if (camStream is GeoVisionDecoder)
                 {
                     Thread.Sleep(500);
                     short iQual = getMaxQuality((camStream as GeoVisionDecoder).wfhost.Child as AxLiveX, (camStream as GeoVisionDecoder).CamIndex);
-                    Console.WriteLine((int)iQual);
+                    Console.WriteLine(iQual);
                     (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).SetReceiveImageSize(iQual);
                 }
             }
@@ -1275,11 +1266,11 @@ namespace ZenneVik.IPCam
                 // The cell size is the screen's share per column or row, minus divider×4 pixels
                 // across and divider×3 down. Example: 1920x1080 with divider 4 gives 464x258
                 // cells, a 1852x1032 grid, 460x255 tiles and 458x253 ActiveX controls.
-                double rounded = Math.Round((double)actualWidth / (double)divider - (double)divider * 4);
+                double rounded = Math.Round(actualWidth / divider - divider * 4);
                 // Math.Round yields a whole number, so its string parses as an int.
                 maxCamWidth = int.Parse(rounded.ToString());
 
-                rounded = Math.Round((double)actualHeight / (double)divider - (double)divider * 3);
+                rounded = Math.Round(actualHeight / divider - divider * 3);
                 maxCamHeight = int.Parse(rounded.ToString());
 
                 // Saved so that ToggleFullScreen(false) can restore the windowed size.
@@ -1289,9 +1280,8 @@ namespace ZenneVik.IPCam
                 gridContainer.Height = maxCamHeight * divider;
                 gridContainer.Width = (maxCamWidth - 1) * divider;
 
-                foreach (CamImage item in lstImages)
+                foreach (CamImage camImage in lstImages)
                 {
-                    CamImage camImage = item;
                     i = lstImages.IndexOf(camImage);
                     camStream = lstCams[i];
                     camImage.Height = maxCamHeight - 3;
@@ -1447,7 +1437,7 @@ namespace ZenneVik.IPCam
                     IVideoSource camStream = lstCams[selCamIndex];
 
                     short iQual = getMaxQuality((camStream as GeoVisionDecoder).wfhost.Child as AxLiveX, (camStream as GeoVisionDecoder).CamIndex);
-                    Console.WriteLine((int)iQual);
+                    Console.WriteLine(iQual);
                     (((camStream as GeoVisionDecoder).wfhost.Child) as AxLiveX).SetReceiveImageSize(iQual);
 
                     // The control's sizes are kept before it is stretched to the screen minus 2
@@ -1776,7 +1766,7 @@ namespace ZenneVik.IPCam
         {
             if (lstCams[selCamIndex] is GeoVisionDecoder)
             {
-                bool error = (((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).StartMicrophone();
+                (((lstCams[selCamIndex] as GeoVisionDecoder).wfhost.Child) as AxLiveX).StartMicrophone();
                 return true;
             }
             else

@@ -363,8 +363,7 @@ namespace ZenneVik.UCTviewHosts
             // Settings are saved first and the tree node is removed afterwards. Saving and removal
             // also happen when no branch above matched.
             hsett.Serialize();
-            TreeItem parentTree = selectedItem.Parent;
-           parentTree.Childs.Remove(selectedItem);
+            selectedItem.Parent.Childs.Remove(selectedItem);
         }
 
         private void tvmiRename_Click(object sender, RoutedEventArgs e)
