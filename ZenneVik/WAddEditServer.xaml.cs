@@ -223,7 +223,7 @@ namespace ZenneVik
                         // Stream index 0 is MJPEG and 4 is GeoVision. Any other index leaves
                         // SSSettings null, and cboxIPStream_SelectionChanged disables OK for
                         // those.
-                        if (cboxIPStream.SelectedIndex == 0)
+                        if (cboxIPStream.SelectedIndex == (int)StreamType.MJPEG)
                         {
                             MjpegDecoder s = new MjpegDecoder();
                             s.Name = tBoxSrvName.Text != string.Empty ? tBoxSrvName.Text : tBoxAddress.Text;
@@ -259,7 +259,7 @@ namespace ZenneVik
                             ipCam.Description = s.SerializeConfiguration();
                             retVal.SSSettings = ipCam;
                         }
-                        else if (cboxIPStream.SelectedIndex == 4)
+                        else if (cboxIPStream.SelectedIndex == (int)StreamType.GeoVision)
                         {
                             GeoVisionDecoder gd = new GeoVisionDecoder();
                             gd.Name = tBoxSrvName.Text != string.Empty ? tBoxSrvName.Text : tBoxAddress.Text;
@@ -377,12 +377,12 @@ namespace ZenneVik
 
             switch (cboxIPStream.SelectedIndex)
             {
-                case 0:
+                case (int)StreamType.MJPEG:
                     gboxMjpegExtras.Visibility = Visibility.Visible;
                     cboxGroups.ItemsSource = lstIPGNames;
                     btnOk.IsEnabled = true;
                     break;
-                case 4:
+                case (int)StreamType.GeoVision:
                     gboxAnalogExtras.Visibility = Visibility.Visible;
                     stackCamIndex.Visibility = Visibility.Visible;
                     cboxGroups.ItemsSource = lstIPGNames;
@@ -411,18 +411,18 @@ namespace ZenneVik
 
             switch ((sender as ComboBox).SelectedIndex)
             {
-                case 0: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesAxis)); break;
-                case 1: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesEdimax)); break;
-                case 2:
+                case (int)CameraBrand.AXIS: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesAxis)); break;
+                case (int)CameraBrand.EDIMAX: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesEdimax)); break;
+                case (int)CameraBrand.VIVOTEK:
                     // Only Vivotek uses a channel.
                     cBox_Channel.IsEnabled = true;
                     cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesVivotek));
                     cBox_Model.SelectedIndex = 0;
                     break;
-                case 3: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesAVTECH)); break;
+                case (int)CameraBrand.AVTECH: cBox_Model.ItemsSource = Enum.GetValues(typeof(MjpegSeriesAVTECH)); break;
                 // "Other" has no model list; a placeholder is shown and the port, size and channel
                 // fields are disabled.
-                case 4:
+                case (int)CameraBrand.OTHER:
                     cBox_Model.Items.Clear();
                     cBox_Model.Items.Add("----");
                     stackMjpegFields.IsEnabled = false;
