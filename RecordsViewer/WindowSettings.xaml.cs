@@ -80,7 +80,7 @@ namespace RecordsViewer
                 this.DragMove();
         }
 
-        private void btnOK_Click_1(object sender, RoutedEventArgs e)
+        private void btnOK_Click(object sender, RoutedEventArgs e)
         {
             this.DialogResult = true;
         }
