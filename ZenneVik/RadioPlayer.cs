@@ -33,7 +33,7 @@ namespace ZenneVik
         /// </summary>
         public void SetVolume(int vol)
         {
-            if (t != null && t.IsAlive)
+            if (playThread != null && playThread.IsAlive)
             {
                 if (volume != vol)
                     volume = vol;
@@ -63,13 +63,13 @@ namespace ZenneVik
 
             catch
             {
-                if (ba != null)
+                if (cannotPlay != null)
                 {
                     string s =
                     ZalreVia.MultiLanguage.MultiLanguageProvider.Instance.GetValue("WindowSettings",
                             "codeErrMissingBass");
 
-                    ba(this, s);
+                    cannotPlay(this, s);
                 }
 
             }
@@ -88,14 +88,14 @@ namespace ZenneVik
             booAbortMusic = false;
 
 
-            // t is replaced without stopping any earlier thread, so call StopMusic first. An
-            // earlier thread that is still connecting or sleeping then ends when it sees that it
-            // is no longer t.
-            t = new Thread(MusicThread);
-            t.Name = "BackgroundMusic";
+            // playThread is replaced without stopping any earlier thread, so call StopMusic first.
+            // An earlier thread that is still connecting or sleeping then ends when it sees that
+            // it is no longer playThread.
+            playThread = new Thread(MusicThread);
+            playThread.Name = "BackgroundMusic";
             // A background thread does not keep the process alive on exit.
-            t.IsBackground = true;
-            t.Start(streamURL);
+            playThread.IsBackground = true;
+            playThread.Start(streamURL);
         }
 
         /// <summary>
@@ -107,8 +107,8 @@ namespace ZenneVik
 
             // This waits at most 1 s, which matches the 1 s poll in MusicThread, so the thread may
             // still be finishing when this returns.
-            if (t != null && t.IsAlive)
-                t.Join(1000);
+            if (playThread != null && playThread.IsAlive)
+                playThread.Join(1000);
         }
 
         #endregion
@@ -120,12 +120,12 @@ namespace ZenneVik
 
         #region
 
-        private Thread t;
+        private Thread playThread;
         #endregion
 
         #region
         public delegate void CannotPlayEventHandller(RadioPlayer pl, string e);
-        private CannotPlayEventHandller ba;
+        private CannotPlayEventHandller cannotPlay;
         public event CannotPlayEventHandller CannotPlay
         {
             // Synchronized locks the instance so concurrent add and remove calls do not lose
@@ -134,55 +134,55 @@ namespace ZenneVik
 
             add
             {
-                ba += value;
+                cannotPlay += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 
             remove
             {
-                ba -= value;
+                cannotPlay -= value;
             }
         }
         #endregion
 
         #region
 
-        private void MusicThread(object a)
+        private void MusicThread(object state)
         {
-            string sa = a as string;
+            string url = state as string;
 
             IntPtr stream = IntPtr.Zero;
-            Int64 BASS_ATTRIB_TAIL0 = 0;
+            Int64 length = 0;
 
             // BASS_StreamCreateURL blocks while it connects, which is why it runs on this thread
             // rather than the caller's.
-            stream = BASS_StreamCreateURL(sa, 0, BASS_STREAM_AUTOFREE | BASS_STREAM_BLOCK | BASS_STREAM_STATUS,
+            stream = BASS_StreamCreateURL(url, 0, BASS_STREAM_AUTOFREE | BASS_STREAM_BLOCK | BASS_STREAM_STATUS,
                         IntPtr.Zero, IntPtr.Zero);
 
 
             // The loop below ends when the position reaches this length or when StopMusic sets
             // booAbortMusic.
-            BASS_ATTRIB_TAIL0 = BASS_ChannelGetLength(stream, 0);
+            length = BASS_ChannelGetLength(stream, 0);
 
             // Handlers run on the playback thread, so UI code must marshal back to its own thread.
             if (stream == IntPtr.Zero)
-                if (ba != null)
+                if (cannotPlay != null)
                 {
                     string serr =
                        ZalreVia.MultiLanguage.MultiLanguageProvider.Instance.GetValue("WindowSettings", "codeErrServer");
-                    ba(this, serr);
+                    cannotPlay(this, serr);
                 }
 
             if (stream != IntPtr.Zero)
             {
-                // t.IsAlive is true here, so the stored volume is actually applied.
+                // playThread.IsAlive is true here, so the stored volume is actually applied.
                 SetVolume();
 
                 BASS_ChannelPlay(stream, false);
 
-                while (BASS_ChannelGetPosition(stream, 0) != BASS_ATTRIB_TAIL0)
+                while (BASS_ChannelGetPosition(stream, 0) != length)
                 {
-                    if (booAbortMusic || t != Thread.CurrentThread)
+                    if (booAbortMusic || playThread != Thread.CurrentThread)
                         break;
 
                     Thread.Sleep(1000);
@@ -192,7 +192,7 @@ namespace ZenneVik
             // newer PlayMusic thread uses it. InitAudio must be called again before the next
             // PlayMusic.
             BASS_StreamFree(stream);
-            if (t == Thread.CurrentThread)
+            if (playThread == Thread.CurrentThread)
                 BASS_Free();
             BASS_ChannelStop(stream);
 
