@@ -162,7 +162,7 @@ namespace ZenneVik
 
             // The loop below ends when the position reaches this length or when StopMusic sets
             // booAbortMusic.
-            length = BASS_ChannelGetLength(stream, 0);
+            length = BASS_ChannelGetLength(stream, BASS_POS_BYTE);
 
             // Handlers run on the playback thread, so UI code must marshal back to its own thread.
             if (stream == IntPtr.Zero)
@@ -180,7 +180,7 @@ namespace ZenneVik
 
                 BASS_ChannelPlay(stream, false);
 
-                while (BASS_ChannelGetPosition(stream, 0) != length)
+                while (BASS_ChannelGetPosition(stream, BASS_POS_BYTE) != length)
                 {
                     if (booAbortMusic || playThread != Thread.CurrentThread)
                         break;
