@@ -187,7 +187,7 @@ namespace ZenneVik
         {
             // Returns true only when the whole file was written without an exception. Errors go
             // only to Trace, so callers must check the result.
-            bool boo = false;
+            bool success = false;
             try
             {
                 new FileInfo(ApplicationSettings.FPath).Directory.Create();
@@ -197,7 +197,7 @@ namespace ZenneVik
                     XmlSerializer xmlSer = new XmlSerializer(typeof(ApplicationSettings));
                     xmlSer.Serialize(wr, this);
                     wr.Close();
-                    boo = true;
+                    success = true;
 
                 }
             }
@@ -207,7 +207,7 @@ namespace ZenneVik
 
             }
 
-            return boo;
+            return success;
         }
         #endregion
 
@@ -218,7 +218,7 @@ namespace ZenneVik
         public static ApplicationSettings DeSerialize()
         {
             ApplicationSettings set = null;
-            bool BOOconv = false;
+            bool useDefaults = false;
             ClientResolution cr;
 
             // A missing file and a file that fails to parse are handled the same way: defaults are
@@ -241,14 +241,14 @@ namespace ZenneVik
                 catch (Exception e)
                 {
                     Trace.WriteLine(e.Message);
-                    BOOconv = true;
+                    useDefaults = true;
                 }
             }
 
             else
-                BOOconv = true;
+                useDefaults = true;
 
-            if (BOOconv)
+            if (useDefaults)
             {
                 // let us create a simple structure, by default...
                 set = new ApplicationSettings();

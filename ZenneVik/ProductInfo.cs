@@ -90,7 +90,7 @@ namespace ZenneVik
     {
       fFullPath = Path.Combine(fPath, fName);
       ProductInfo result = null;
-      bool resultOfSerialization = false;
+      bool useDefaults = false;
 
       if (File.Exists(fFullPath))
       {
@@ -106,15 +106,15 @@ namespace ZenneVik
         catch (Exception ex)
         {
           System.Diagnostics.Trace.WriteLine(ex.Message);
-          resultOfSerialization = true;
+          useDefaults = true;
         }
       }
       else
       {
-        resultOfSerialization = true;
+        useDefaults = true;
       }
 
-      if (resultOfSerialization)
+      if (useDefaults)
       {
         result = new ProductInfo();
         result.productInstallFolder = AppDomain.CurrentDomain.BaseDirectory;
