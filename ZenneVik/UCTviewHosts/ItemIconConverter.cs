@@ -55,15 +55,15 @@ namespace ZenneVik.UCTviewHosts
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            TreeItem obj = value as TreeItem;
-            if (obj == null)
+            TreeItem item = value as TreeItem;
+            if (item == null)
                 throw new ArgumentException("Illegal item type");
 
 
             //Ако е група
-            if (obj is GroupTreeItem)
+            if (item is GroupTreeItem)
             {
-                GroupTreeItem grItem = obj as GroupTreeItem;
+                GroupTreeItem grItem = item as GroupTreeItem;
 
                 if (grItem.GroupType is ListServersGroup)
                 {
@@ -81,9 +81,9 @@ namespace ZenneVik.UCTviewHosts
                     return digitalGroup;
                 }
             }
-            else if (obj is HostTreeItem)
+            else if (item is HostTreeItem)
             {
-                HostTreeItem host = obj as HostTreeItem;
+                HostTreeItem host = item as HostTreeItem;
 
                 // A ListServersGroup host that is not multi-host skips the checks below and
                 // returns null.

@@ -38,14 +38,14 @@ namespace ZenneVik.UCTviewHosts
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            TreeItem obj = value as TreeItem;
-            if (obj == null)
+            TreeItem item = value as TreeItem;
+            if (item == null)
                 return null;
 
             //Ако е група
-            if (obj is GroupTreeItem)
+            if (item is GroupTreeItem)
             {
-                GroupTreeItem grItem = obj as GroupTreeItem;
+                GroupTreeItem grItem = item as GroupTreeItem;
 
                 if (grItem.GroupType is ListServersGroup)
                 {
@@ -57,9 +57,9 @@ namespace ZenneVik.UCTviewHosts
                     return CMDigitalGroup;
                 }
             }
-            else if (obj is HostTreeItem)
+            else if (item is HostTreeItem)
             {
-                HostTreeItem host = obj as HostTreeItem;
+                HostTreeItem host = item as HostTreeItem;
 
                 // Every host kind, multi-host or single, gets the same connectable-host menu.
                 if (host.HostType is ListServersGroup)
