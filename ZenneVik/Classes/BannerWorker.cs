@@ -303,8 +303,7 @@ namespace ZenneVik.Classes
                         rdr.XmlResolver = null;
                         // Any parse error returns null instead of throwing, so callers must check
                         // for null.
-                        BannerSettings tempVar = xmlSerializer.Deserialize(rdr) as BannerSettings;
-                        return tempVar;
+                        return xmlSerializer.Deserialize(rdr) as BannerSettings;
                     }
 
                 }

@@ -211,12 +211,8 @@ namespace ZenneVik.IPCam
     {
         public int Compare(IVideoSource x, IVideoSource y)
         {
-            int returnValue = 0;
-
             // Compares using the current culture. A null x.Name throws a NullReferenceException.
-            returnValue = x.Name.CompareTo(y.Name);
-
-            return returnValue;
+            return x.Name.CompareTo(y.Name);
         }
     }
 }

@@ -105,8 +105,7 @@ namespace ZenneVik.IPCam.GeoVision {
 
         public int BytesReceived {
             get {
-                int bytes = 0;
-                return bytes;
+                return 0;
             }
         }
 
