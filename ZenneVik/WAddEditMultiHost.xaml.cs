@@ -48,11 +48,11 @@ namespace ZenneVik
                 lstSetts.LstServers = new List<SingleServerSettings>();
                 lstSetts.LstServers.AddRange(set.LstServers);
 
-                foreach (SingleServerSettings sss in set.LstServers)
+                foreach (SingleServerSettings server in set.LstServers)
                 {
                     tvi = new TreeViewItem();
-                    tvi.Tag = sss;
-                    tvi.Header = sss.SrvName;
+                    tvi.Tag = server;
+                    tvi.Header = server.SrvName;
                     tvi.PreviewMouseLeftButtonDown += new MouseButtonEventHandler(tvi_PreviewMouseLeftButtonDown);
                     tvi.PreviewKeyDown += new KeyEventHandler(tvi_PreviewKeyDown);
                     tvi.ContextMenu = TryFindResource("tViewCMenu") as ContextMenu;
@@ -97,17 +97,17 @@ namespace ZenneVik
                 return;
             }
 
-            SingleServerSettings sss = new SingleServerSettings();
-            sss.IpAddress = tBoxAddress.Text;
-            sss.UserName = tBoxUser.Text;
-            sss.Password = Helper.EncryptString(pwdBox.Password, "helper");
-            sss.CamIndex = Int16.Parse((cBoxCamIndex.SelectedIndex + 1).ToString());
-            sss.PortCmd = tBox_portCmds.Text;
-            sss.PortAudio = tBox_portAudio.Text;
-            sss.PortData = tBox_portData.Text;
-            sss.SrvName = tBoxSrvName.Text != string.Empty ? tBoxSrvName.Text : tBoxAddress.Text;
+            SingleServerSettings server = new SingleServerSettings();
+            server.IpAddress = tBoxAddress.Text;
+            server.UserName = tBoxUser.Text;
+            server.Password = Helper.EncryptString(pwdBox.Password, "helper");
+            server.CamIndex = Int16.Parse((cBoxCamIndex.SelectedIndex + 1).ToString());
+            server.PortCmd = tBox_portCmds.Text;
+            server.PortAudio = tBox_portAudio.Text;
+            server.PortData = tBox_portData.Text;
+            server.SrvName = tBoxSrvName.Text != string.Empty ? tBoxSrvName.Text : tBoxAddress.Text;
 
-            addCam(sss);
+            addCam(server);
         }
 
         void AddEditServer_MouseDown(object sender, MouseButtonEventArgs e)
@@ -133,13 +133,13 @@ namespace ZenneVik
             this.DialogResult = true;
         }
 
-        private void addCam(SingleServerSettings sss)
+        private void addCam(SingleServerSettings server)
         {
             TreeViewItem tvi = tViewHost.SelectedItem as TreeViewItem;
             SingleServerSettings oldSettings = tvi.Tag as SingleServerSettings;
-            lstSetts.LstServers[lstSetts.LstServers.IndexOf(oldSettings)] = sss;
-            tvi.Tag = sss;
-            tvi.Header = sss.SrvName;
+            lstSetts.LstServers[lstSetts.LstServers.IndexOf(oldSettings)] = server;
+            tvi.Tag = server;
+            tvi.Header = server.SrvName;
 
             tvRootItem_PreviewMouseLeftButtonDown(this, null);
             tvRootItem.IsSelected = true;           
@@ -365,22 +365,22 @@ namespace ZenneVik
         {
             HostsSettings set = new HostsSettings();
             set.LstServersGroup = new System.Collections.Generic.List<ListServersGroup>();
-            ListServersGroup lsg = new ListServersGroup();
-            lsg.ServerName = "Analog";
-            lsg.IsMultiHost = false;
+            ListServersGroup serversGroup = new ListServersGroup();
+            serversGroup.ServerName = "Analog";
+            serversGroup.IsMultiHost = false;
 
-            SingleServerSettings sss = new SingleServerSettings();
-            sss.IpAddress = "203.0.113.10";
-            sss.UserName = "testuser";
-            sss.Password = "ENCRYPTED_PASSWORD_PLACEHOLDER";
-            sss.SrvName = "Ruse";
-            lsg.LstServers.Add(sss);
+            SingleServerSettings server = new SingleServerSettings();
+            server.IpAddress = "203.0.113.10";
+            server.UserName = "testuser";
+            server.Password = "ENCRYPTED_PASSWORD_PLACEHOLDER";
+            server.SrvName = "Ruse";
+            serversGroup.LstServers.Add(server);
 
-            set.LstServersGroup.Add(lsg);
+            set.LstServersGroup.Add(serversGroup);
 
-            ListIPServersGroup ipg = new ListIPServersGroup();
-            ipg.ServerName = "IP";
-            ipg.LstIPServer = new System.Collections.Generic.List<SingleIPCamDescription>();
+            ListIPServersGroup ipCamsGroup = new ListIPServersGroup();
+            ipCamsGroup.ServerName = "IP";
+            ipCamsGroup.LstIPServer = new System.Collections.Generic.List<SingleIPCamDescription>();
 
             set.LstIPCamsGroup = new System.Collections.Generic.List<ListIPServersGroup>();
             IPCam.MJPEG.MjpegDecoder decoder = new IPCam.MJPEG.MjpegDecoder();
@@ -388,43 +388,43 @@ namespace ZenneVik
             decoder.Name = "Burgas";
             decoder.Address = "203.0.113.11";
             decoder.CamBrand = CameraBrand.AXIS;
-            SingleIPCamDescription s1 = new SingleIPCamDescription();
-            s1.CamBrand = decoder.CamBrand;
-            s1.Stream = decoder.Stream;
-            s1.Description = decoder.SerializeConfiguration();
-            ipg.LstIPServer.Add(s1);
+            SingleIPCamDescription description = new SingleIPCamDescription();
+            description.CamBrand = decoder.CamBrand;
+            description.Stream = decoder.Stream;
+            description.Description = decoder.SerializeConfiguration();
+            ipCamsGroup.LstIPServer.Add(description);
 
             decoder = new IPCam.MJPEG.MjpegDecoder();
             decoder.Name = "Sofia";
             decoder.Address = "camera2.example";
             decoder.CamBrand = CameraBrand.AXIS;
-            s1 = new SingleIPCamDescription();
-            s1.CamBrand = decoder.CamBrand;
-            s1.Stream = decoder.Stream;
-            s1.Description = decoder.SerializeConfiguration();
-            ipg.LstIPServer.Add(s1);
+            description = new SingleIPCamDescription();
+            description.CamBrand = decoder.CamBrand;
+            description.Stream = decoder.Stream;
+            description.Description = decoder.SerializeConfiguration();
+            ipCamsGroup.LstIPServer.Add(description);
 
             decoder = new IPCam.MJPEG.MjpegDecoder();
             decoder.Name = "Pleven";
             decoder.Address = "203.0.113.12";
             decoder.CamBrand = CameraBrand.AXIS;
-            s1 = new SingleIPCamDescription();
-            s1.CamBrand = decoder.CamBrand;
-            s1.Stream = decoder.Stream;
-            s1.Description = decoder.SerializeConfiguration();
-            ipg.LstIPServer.Add(s1);
+            description = new SingleIPCamDescription();
+            description.CamBrand = decoder.CamBrand;
+            description.Stream = decoder.Stream;
+            description.Description = decoder.SerializeConfiguration();
+            ipCamsGroup.LstIPServer.Add(description);
 
             decoder = new IPCam.MJPEG.MjpegDecoder();
             decoder.Name = "Ruse";
             decoder.Address = "203.0.113.13";
             decoder.CamBrand = CameraBrand.AXIS;
-            s1 = new SingleIPCamDescription();
-            s1.CamBrand = decoder.CamBrand;
-            s1.Stream = decoder.Stream;
-            s1.Description = decoder.SerializeConfiguration();
-            ipg.LstIPServer.Add(s1);
+            description = new SingleIPCamDescription();
+            description.CamBrand = decoder.CamBrand;
+            description.Stream = decoder.Stream;
+            description.Description = decoder.SerializeConfiguration();
+            ipCamsGroup.LstIPServer.Add(description);
 
-            set.LstIPCamsGroup.Add(ipg);
+            set.LstIPCamsGroup.Add(ipCamsGroup);
             return set;
         }
     }

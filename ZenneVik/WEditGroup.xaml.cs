@@ -144,11 +144,11 @@ namespace ZenneVik {
                 } catch {}
                 mj.CamBrand = (CameraBrand)cBox_Manifacturer.SelectedIndex;
                 mj.CamModel = cBox_Model.SelectedIndex;
-                SingleIPCamDescription sss = new SingleIPCamDescription();
+                SingleIPCamDescription description = new SingleIPCamDescription();
                 // Brand and stream are copied onto the list entry next to the serialized
                 // configuration.
-                sss.CamBrand = mj.CamBrand; sss.Stream = mj.Stream;sss.Description = mj.SerializeConfiguration();
-                addCam(sss);
+                description.CamBrand = mj.CamBrand; description.Stream = mj.Stream;description.Description = mj.SerializeConfiguration();
+                addCam(description);
             }
             else if (cboxIPStream.SelectedIndex == (int)StreamType.GeoVision) {
                 GeoVisionDecoder gv = new GeoVisionDecoder();
@@ -162,9 +162,9 @@ namespace ZenneVik {
                     gv.PortData = Int32.Parse(tBox_portData.Text);
                     gv.PortAudio = Int32.Parse(tBox_portAudio.Text);
                 } catch { }                
-                SingleIPCamDescription sss = new SingleIPCamDescription();
-                sss.CamBrand = gv.CamBrand; sss.Stream = gv.Stream; sss.Description = gv.SerializeConfiguration();
-                addCam(sss);
+                SingleIPCamDescription description = new SingleIPCamDescription();
+                description.CamBrand = gv.CamBrand; description.Stream = gv.Stream; description.Description = gv.SerializeConfiguration();
+                addCam(description);
             }            
         }
 
@@ -197,12 +197,12 @@ namespace ZenneVik {
         /// the old one at the same index, so the order is kept. Afterwards the form is cleared and
         /// the root is selected.
         /// </summary>
-        private void addCam(SingleIPCamDescription sss) {
+        private void addCam(SingleIPCamDescription description) {
             TreeViewItem tvi = tViewHost.SelectedItem as TreeViewItem;
             SingleIPCamDescription server = tvi.Tag as SingleIPCamDescription;
-            lstSetts.LstIPServer[lstSetts.LstIPServer.IndexOf(server)] = sss;
-            tvi.Tag = sss;
-            tvi.Header = sss.GetCamName();
+            lstSetts.LstIPServer[lstSetts.LstIPServer.IndexOf(server)] = description;
+            tvi.Tag = description;
+            tvi.Header = description.GetCamName();
             tvRootItem_PreviewMouseLeftButtonDown(this, null);
             tvRootItem.IsSelected = true;
         }
@@ -226,11 +226,11 @@ namespace ZenneVik {
             }
             TreeViewItem tvi = new TreeViewItem();
             // A new camera starts as GeoVision with brand OTHER, and only its name is serialized.
-            SingleIPCamDescription sss = new SingleIPCamDescription(){CamBrand=CameraBrand.OTHER,Stream=StreamType.GeoVision};
+            SingleIPCamDescription description = new SingleIPCamDescription(){CamBrand=CameraBrand.OTHER,Stream=StreamType.GeoVision};
             GeoVisionDecoder gv = new GeoVisionDecoder();
             gv.Name = tBoxSrvName.Text;
-            sss.Description = gv.SerializeConfiguration();
-            lstSetts.LstIPServer.Add(sss);
+            description.Description = gv.SerializeConfiguration();
+            lstSetts.LstIPServer.Add(description);
             // This uses the count after adding, so the third camera is named "tvi3".
             tvi.Name = "tvi" + lstSetts.LstIPServer.Count;
             tvi.Margin = new System.Windows.Thickness(-10, 0, 0, 0);
