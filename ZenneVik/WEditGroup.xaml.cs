@@ -69,10 +69,10 @@ namespace ZenneVik {
             btnAdd.IsEnabled = true;  //if you select a server ready for edit
             lblError.Visibility = Visibility.Hidden;
             gboxAnalogExtras.Visibility = gboxMjpegExtras.Visibility = Visibility.Hidden;
-            // Setting index 4 first makes the next line raise SelectionChanged even when the
-            // stored stream is already selected. The one exception is a stored GeoVision stream,
-            // which is index 4 itself.
-            cboxIPStream.SelectedIndex = 4;
+            // Setting GeoVision's index first makes the next line raise SelectionChanged even when
+            // the stored stream is already selected. The one exception is a stored GeoVision
+            // stream, which is that index itself.
+            cboxIPStream.SelectedIndex = (int)StreamType.GeoVision;
             TreeViewItem tvi = sender as TreeViewItem;           
             SingleIPCamDescription server = tvi.Tag as SingleIPCamDescription;
             // This cast relies on StreamType having the same order as the cboxIPStream items
