@@ -171,11 +171,7 @@ namespace RecordsViewer
     {
         public int Compare(SingleServerSettings x, SingleServerSettings y)
         {                  
-            int retVal = 0;
-
-            retVal = x.SrvName.CompareTo(y.SrvName);
-
-            return retVal;
+            return x.SrvName.CompareTo(y.SrvName);
         }
     }
 

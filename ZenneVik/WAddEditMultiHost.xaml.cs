@@ -497,12 +497,8 @@ namespace ZenneVik
     {
         public int Compare(SingleServerSettings x, SingleServerSettings y)
         {
-            int ret = 0;
-
             // Alphabetical sort.
-            ret = x.SrvName.CompareTo(y.SrvName);
-
-            return ret;
+            return x.SrvName.CompareTo(y.SrvName);
         }
     }
 
