@@ -2,7 +2,8 @@
  * Stand-in for the BASS audio library (bass.dll), which no package registry serves: only the
  * functions RadioPlayer calls. A stream really opens its URL over HTTP; "playing" reads the body
  * and counts its bytes as the position; the length is the Content-Length (-1 when the server sends
- * none). The volume is kept and the sound is discarded.
+ * none). The volume is kept and the sound is discarded. Each stream gets a new handle, so a freed
+ * handle stays invalid.
  */
 #define _GNU_SOURCE
 #include <netdb.h>
@@ -16,20 +17,26 @@
 #define MAX_STREAMS 16
 
 typedef struct {
+    long handle;
     int used, sock, playing, stop;
     long length, position;
     pthread_t reader;
 } Stream;
 
 static Stream streams[MAX_STREAMS];
+static long last_handle;
 static int initialized;
 static float volume = 1.0f;
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
 static Stream *get(void *handle)
 {
-    long id = (long)handle;
-    return id > 0 && id <= MAX_STREAMS && streams[id - 1].used ? &streams[id - 1] : NULL;
+    int id;
+
+    for (id = 0; id < MAX_STREAMS; id++)
+        if (streams[id].used && streams[id].handle == (long)handle)
+            return &streams[id];
+    return NULL;
 }
 
 int BASS_Init(int device, unsigned freq, unsigned flags, void *win, unsigned clsid)
@@ -95,12 +102,13 @@ void *BASS_StreamCreateURL(const char *url, unsigned offset, unsigned flags, voi
         goto fail;
     }
     memset(&streams[id], 0, sizeof streams[id]);
+    streams[id].handle = ++last_handle;
     streams[id].used = 1;
     streams[id].sock = sock;
     end = strcasestr(head, "\r\nContent-Length:");
     streams[id].length = end ? atol(end + 17) : -1;
     pthread_mutex_unlock(&lock);
-    return (void *)(long)(id + 1);
+    return (void *)streams[id].handle;
 
 fail:
     if (sock >= 0)
@@ -168,10 +176,11 @@ int BASS_StreamFree(void *handle)
 
 int BASS_Free(void)
 {
-    long id;
+    int id;
 
-    for (id = 1; id <= MAX_STREAMS; id++)
-        BASS_StreamFree((void *)id);
+    for (id = 0; id < MAX_STREAMS; id++)
+        if (streams[id].used)
+            BASS_StreamFree((void *)streams[id].handle);
     initialized = 0;
     return 1;
 }
